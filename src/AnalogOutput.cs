@@ -16,6 +16,8 @@ namespace Peldevio.ApplicationFramework.Generated
 	using Peldevio.ApplicationFramework.Common.MultiLanguage;
 	using Peldevio.ApplicationFramework.Common.Dynamics;
 	using Peldevio.ApplicationFramework.Tools;
+	using Label = Peldevio.ApplicationFramework.Controls.Controls.Label;
+	using Button = Peldevio.ApplicationFramework.Controls.Controls.Button;
 
 	[EditorBrowsableAttribute(EditorBrowsableState.Never)]
 	public class AnalogOutput : Background

@@ -17,7 +17,6 @@ namespace Peldevio.ApplicationFramework.Generated
 	/// <summary>
 	/// Reprsents a Background screen
 	/// </summary>
-	[EditorBrowsable(EditorBrowsableState.Never)]
 	public partial class Background :  Peldevio.ApplicationFramework.Controls.Controls.Form
 
 	{
@@ -587,7 +586,6 @@ namespace Peldevio.ApplicationFramework.Generated
   this.m_btnFrench.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
   this.brushdynamicsconvertercf2.BrushIntervalMapper.DefaultValue = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(242)))), ((int)(((byte)(10))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.Vertical);
   this.InitializeComponentPart2();
-  this.InitializeComponentPart3();
   this.InitializeComponentPart4();
 }
 	}

@@ -3,7 +3,6 @@
 
 namespace Peldevio.ApplicationFramework.Generated
 {
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
     public partial class Background : Peldevio.ApplicationFramework.Controls.Controls.Form
     {
         private void InitializeComponentPart4()

@@ -117,6 +117,13 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.ApplyLanguageInitialize();
 			
 		}
+
+		/// <summary>
+		/// Builds the same background; false asks the runtime to skip its authorization check.
+		/// </summary>
+		public Background(bool checkAuthorization) : this()
+		{
+		}
 		
 		#region ScriptAdapters
 		

@@ -16,6 +16,8 @@ using Peldevio.ApplicationFramework.Controls.Script;
 using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Interfaces.Picture;
 using Peldevio.ApplicationFramework.Tools.MultiLanguage;
+using Label = Peldevio.ApplicationFramework.Controls.Controls.Label;
+using Form = Peldevio.ApplicationFramework.Controls.Controls.Form;
 
 namespace Peldevio.ApplicationFramework.Generated
 {

@@ -18,6 +18,8 @@ namespace Peldevio.ApplicationFramework.Generated
 		
 	using global::Core.Controls.Api.Bindings;
 	using global::Core.Controls.Api.Bindings.PropertyBinders;
+	using Label = Peldevio.ApplicationFramework.Controls.Controls.Label;
+	using Button = Peldevio.ApplicationFramework.Controls.Controls.Button;
 	
 	
 	[EditorBrowsableAttribute(EditorBrowsableState.Never)]

@@ -18,7 +18,6 @@ namespace Peldevio.ApplicationFramework.Generated
     /// <summary>
     /// Represents the background Diagnostic.
     /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
     public partial class Diagnostic : Background
     {
         /// <summary>

@@ -9,7 +9,6 @@ using Peldevio.ApplicationFramework.Common.Graphics.Logic;
 using Peldevio.ApplicationFramework.Controls;
 using Peldevio.ApplicationFramework.Controls.Controls;
 using Peldevio.ApplicationFramework.Engine;
-using Peldevio.ApplicationFramework.Generated.ApplicationColors;
 using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Tools.ValueConverters;
 using Peldevio.ApplicationFramework.Controls.Logging;
@@ -24,7 +23,6 @@ using Peldevio.ApplicationFramework.Common.HMIContainer;
 using Peldevio.ApplicationFramework.Common.UserRights;
 namespace Peldevio.ApplicationFramework.Generated
 {
-	[EditorBrowsable(EditorBrowsableState.Never)]
 	public partial class Diagnostic : Background
 	{
 #region Fields for Objects

@@ -3,7 +3,7 @@ namespace Peldevio.ApplicationFramework.Generated
     using System;
     
     
-    public partial class Main_Screen : Peldevio.ApplicationFramework.Controls.Controls.Background
+    public partial class Main_Screen : Background
     {
         
         private void InitializeComponent()

@@ -6,18 +6,12 @@ namespace Peldevio.ApplicationFramework.Generated {
     using Peldevio.ApplicationFramework.Controls;
     using Peldevio.ApplicationFramework.Common;
     using Peldevio.ApplicationFramework.Common.Transform;
-    using Peldevio.ApplicationFramework.Generated.ErrorEventSignalNamespace;
-    using Peldevio.ApplicationFramework.Generated.GlobalAccessAccountsNamespace;
-    using Peldevio.ApplicationFramework.Generated.GlobalDisplayIDSwitcherNamespace;
-    using Peldevio.ApplicationFramework.Generated.GlobalDisplaySchedulerNamespace;
-    using Peldevio.ApplicationFramework.Generated.GlobalReportGeneratorNamespace;
     using Peldevio.ApplicationFramework.Interfaces;
     using Peldevio.ApplicationFramework.Tools.CodeTools.Logic;
 
     /// <summary>
     /// Represents a screen.
     /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
     public partial class Main_Screen : Background {
         /// <summary>
         /// Sets position, font, colour and limits for each element; every numeric display here is

@@ -7,8 +7,7 @@ namespace Peldevio.ApplicationFramework.Generated
     /// <summary>
     /// Class that represents the background Main_Screen
     /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public partial class Main_Screen : Peldevio.ApplicationFramework.Controls.Controls.Background
+    public partial class Main_Screen : Background
     {
         /// <summary>
         /// Each button gets its own converter instance; target density input is validated within

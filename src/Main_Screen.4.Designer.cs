@@ -15,7 +15,6 @@ using Peldevio.ApplicationFramework.Generated;
 
 namespace Peldevio.ApplicationFramework.Generated
 {
-	[EditorBrowsable(EditorBrowsableState.Never)]
 	public partial class Main_Screen : Background
 	{
 		private void InitializeComponentPart5()

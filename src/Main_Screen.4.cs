@@ -15,7 +15,6 @@ namespace Peldevio.ApplicationFramework.Generated
     using Peldevio.ApplicationFramework.Tools;
     using Peldevio.ApplicationFramework.Tools.MultiLanguage;
     
-    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public partial class Main_Screen : Background
     {
         /// <summary>

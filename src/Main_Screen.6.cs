@@ -1,7 +1,6 @@
 namespace Peldevio.ApplicationFramework.Generated
 {
     using Peldevio.ApplicationFramework;
-    using Peldevio.ApplicationFramework.Generated.Converters;
     using Peldevio.ApplicationFramework.Interfaces;
     using Peldevio.ApplicationFramework.Tools.Command;
     using Peldevio.ApplicationFramework.Tools.OpcClient;

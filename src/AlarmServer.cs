@@ -1,0 +1,6 @@
+namespace Peldevio.ApplicationFramework.Generated
+{
+    public class AlarmServer : Peldevio.ApplicationFramework.Tools.Alarm.AlarmServer
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Peldevio.ApplicationFramework.Generated
+{
+    /// <summary>
+    /// A screen on Background: the frame and tab bar that it inherits.
+    /// </summary>
+    public class AnalogInputAutoScale : Background
+    {
+    }
+}

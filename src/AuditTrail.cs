@@ -1,0 +1,6 @@
+namespace Peldevio.ApplicationFramework.Generated
+{
+    public class AuditTrail : System.ComponentModel.Component
+    {
+    }
+}

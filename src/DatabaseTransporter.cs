@@ -1,0 +1,6 @@
+namespace Peldevio.ApplicationFramework.Generated
+{
+    public class DatabaseTransporter : System.ComponentModel.Component
+    {
+    }
+}

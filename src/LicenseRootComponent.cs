@@ -1,0 +1,6 @@
+namespace Peldevio.ApplicationFramework.Generated
+{
+    public class LicenseRootComponent : System.ComponentModel.Component
+    {
+    }
+}

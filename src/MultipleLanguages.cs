@@ -1,0 +1,6 @@
+namespace Peldevio.ApplicationFramework.Generated
+{
+    public class MultipleLanguages : System.ComponentModel.Component
+    {
+    }
+}

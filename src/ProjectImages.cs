@@ -1,0 +1,6 @@
+namespace Peldevio.ApplicationFramework.Generated
+{
+    public class ProjectImages : System.ComponentModel.Component
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Peldevio.ApplicationFramework.Generated
+{
+    public class RunWorkerCompletedEventArgs : System.ComponentModel.Component
+    {
+    }
+}

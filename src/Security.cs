@@ -1,0 +1,6 @@
+namespace Peldevio.ApplicationFramework.Generated
+{
+    public class Security : Peldevio.ApplicationFramework.Tools.Security.SecurityManager
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Peldevio.ApplicationFramework.Generated
+{
+    public class SerialComScript : Peldevio.ApplicationFramework.Tools.ScriptModule.ScriptModule
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Peldevio.ApplicationFramework.Generated
+{
+    public class SntpClientRootComponent : System.ComponentModel.Component
+    {
+    }
+}

@@ -1,0 +1,89 @@
+// Stand-in for the HMI runtime: script adapters (Peldevio.ApplicationFramework.Controls.Script), made anew on each read and reaching the control they wrap.
+using System;
+using System.Windows.Forms;
+using Peldevio.ApplicationFramework.Controls.Controls;
+
+namespace Peldevio.ApplicationFramework.Controls.Script
+{
+    /// <summary>The script view of a control: its events and properties are the control's own.</summary>
+    public class AdapterBase
+    {
+        protected Control Target { get; private set; }
+
+        internal void Attach(Control control)
+        {
+            Target = control;
+        }
+
+        public event EventHandler Click
+        {
+            add { Target.Click += value; }
+            remove { Target.Click -= value; }
+        }
+
+        public event MouseEventHandler MouseUp
+        {
+            add { Target.MouseUp += value; }
+            remove { Target.MouseUp -= value; }
+        }
+
+        public event MouseEventHandler MouseDown
+        {
+            add { Target.MouseDown += value; }
+            remove { Target.MouseDown -= value; }
+        }
+
+        public bool Visible { get { return Target.Visible; } set { Target.Visible = value; } }
+        public bool Enabled { get { return Target.Enabled; } set { Target.Enabled = value; } }
+        public int Left { get { return Target.Left; } set { Target.Left = value; } }
+        public int Top { get { return Target.Top; } set { Target.Top = value; } }
+        public int Width { get { return Target.Width; } set { Target.Width = value; } }
+        public int Height { get { return Target.Height; } set { Target.Height = value; } }
+    }
+
+    public class RenderableCFAdapter : AdapterBase { }
+
+    public class TextControlCFAdapter : AdapterBase
+    {
+        public string Text { get { return Target.Text; } set { Target.Text = value; } }
+    }
+
+    public class ButtonCFAdapter : TextControlCFAdapter
+    {
+        public bool IsEnabled { get { return Target.Enabled; } set { Target.Enabled = value; } }
+    }
+
+    public class AnalogNumericCFAdapter : TextControlCFAdapter
+    {
+        private AnalogNumeric Numeric { get { return (AnalogNumeric)Target; } }
+
+        public event Peldevio.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler ValueChanged
+        {
+            add { Numeric.ValueChanged += value; }
+            remove { Numeric.ValueChanged -= value; }
+        }
+
+        public uint NumberOfDecimals { get { return Numeric.NumberOfDecimals; } set { Numeric.NumberOfDecimals = value; Target.Invalidate(); } }
+        public string Prefix { get { return Numeric.Prefix; } set { Numeric.Prefix = value; Target.Invalidate(); } }
+    }
+
+    public class TextBoxCFAdapter : TextControlCFAdapter { }
+
+    public class RadioButtonCFAdapter : TextControlCFAdapter
+    {
+        public bool Checked { get { return ((Peldevio.ApplicationFramework.Controls.Controls.RadioButton)Target).Checked; } set { ((Peldevio.ApplicationFramework.Controls.Controls.RadioButton)Target).Checked = value; } }
+    }
+
+    public class ShapeCFAdapter : AdapterBase { }
+
+    public class LineCFAdapter : AdapterBase { }
+
+    public class GroupCFAdapter : AdapterBase { }
+
+    public class LinearMeterBaseCFAdapter : AdapterBase { }
+
+    public class ChartCFAdapter : AdapterBase
+    {
+        public System.Collections.Generic.List<Peldevio.ApplicationFramework.Controls.Chart.SeriesCF> Series { get { return ((Peldevio.ApplicationFramework.Controls.Chart.ChartControlCF)Target).Series; } }
+    }
+}

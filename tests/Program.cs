@@ -1,0 +1,129 @@
+using System;
+using System.Reflection;
+using System.Threading;
+using Peldevio.ApplicationFramework.Common.Runtime;
+using Peldevio.ApplicationFramework.Controls.Controls;
+using Peldevio.ApplicationFramework.Generated;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace OperatorPanel.Tests
+{
+    /// <summary>
+    /// The program, started once for all tests as Globals.Main starts it, on a thread of its own
+    /// that runs the message loop; tests act on it through <see cref="Ui"/>.
+    /// </summary>
+    public static class Program
+    {
+        private static readonly object s_Lock = new object();
+        private static bool s_Started;
+        private static readonly System.Collections.Generic.List<Type> s_StartScreens = new System.Collections.Generic.List<Type>();
+
+        /// <summary>The screens the program showed from its start until Main_Screen, in order.</summary>
+        public static System.Collections.Generic.List<Type> StartScreens
+        {
+            get
+            {
+                Start();
+                return s_StartScreens;
+            }
+        }
+
+        public static MainWindow Window
+        {
+            get
+            {
+                Start();
+                return GlobalsBase.MainWindow;
+            }
+        }
+
+        private static void Start()
+        {
+            lock (s_Lock)
+            {
+                if (s_Started)
+                    return;
+                s_Started = true;
+                var thread = new Thread(() => typeof(Globals).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { new string[0] }));
+                thread.IsBackground = true;
+                thread.Start();
+                WaitFor(() => GlobalsBase.MainWindow != null && GlobalsBase.MainWindow.IsHandleCreated);
+                WaitFor(() =>
+                {
+                    Type shown = GlobalsBase.MainWindow.CurrentScreen == null ? null : GlobalsBase.MainWindow.CurrentScreen.GetType();
+                    if (shown != null && (s_StartScreens.Count == 0 || s_StartScreens[s_StartScreens.Count - 1] != shown))
+                        s_StartScreens.Add(shown);
+                    return shown == typeof(Main_Screen);
+                });
+            }
+        }
+
+        /// <summary>Runs an action on the program's thread and returns its result.</summary>
+        public static T Ui<T>(Func<T> action)
+        {
+            return (T)Window.Invoke(action);
+        }
+
+        public static void Ui(Action action)
+        {
+            Window.Invoke(action);
+        }
+
+        /// <summary>The screen of that type that the program shows now, once it shows one.</summary>
+        public static T WaitForScreen<T>() where T : Form
+        {
+            T screen = null;
+            WaitFor(() => (screen = Ui(() => Window.CurrentScreen as T)) != null);
+            return screen;
+        }
+
+        public static void WaitFor(Func<bool> condition, int milliseconds = 15000)
+        {
+            var deadline = DateTime.UtcNow.AddMilliseconds(milliseconds);
+            while (!condition())
+            {
+                if (DateTime.UtcNow > deadline)
+                    throw new TimeoutException();
+                Thread.Sleep(50);
+            }
+        }
+
+        /// <summary>The control a screen holds in the named field.</summary>
+        public static T Field<T>(object screen, string name)
+        {
+            for (Type type = screen.GetType(); type != null; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+                if (field != null)
+                    return (T)field.GetValue(screen);
+            }
+            throw new MissingFieldException(name);
+        }
+
+        /// <summary>Clicks the control in the named field as an operator does.</summary>
+        public static void Click(object screen, string name)
+        {
+            Ui(() => Raise(Field<System.Windows.Forms.Control>(screen, name), "OnClick", EventArgs.Empty));
+        }
+
+        /// <summary>Presses and releases the mouse on the control in the named field.</summary>
+        public static void Touch(object screen, string name)
+        {
+            Ui(() =>
+            {
+                var control = Field<System.Windows.Forms.Control>(screen, name);
+                var args = new System.Windows.Forms.MouseEventArgs(System.Windows.Forms.MouseButtons.Left, 1, 1, 1, 0);
+                Raise(control, "OnMouseDown", args);
+                Raise(control, "OnMouseUp", args);
+                Raise(control, "OnClick", EventArgs.Empty);
+            });
+        }
+
+        private static void Raise(System.Windows.Forms.Control control, string method, EventArgs args)
+        {
+            typeof(System.Windows.Forms.Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { args });
+        }
+    }
+}
