@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
 using Peldevio.ApplicationFramework.Interfaces;
 
 namespace Peldevio.ApplicationFramework.Tools.ScriptModule
@@ -126,23 +127,35 @@ namespace Peldevio.ApplicationFramework.Common.Designer
 {
     public class DesignerItemBase : Component
     {
+        private readonly Peldevio.ApplicationFramework.Common.Data.DynamicBindingCollection m_DataBindings;
+
+        public DesignerItemBase()
+        {
+            m_DataBindings = new Peldevio.ApplicationFramework.Common.Data.DynamicBindingCollection(this);
+        }
+
         public string Name { get; set; }
+        public Peldevio.ApplicationFramework.Common.Data.DynamicBindingCollection DataBindings { get { return m_DataBindings; } }
     }
 }
 
 namespace Peldevio.ApplicationFramework.Tools.DataLogger
 {
-    /// <summary>One logged value: its database column and the tag it reads.</summary>
+    /// <summary>One logged value: its database column and the value of the tag it is bound to.</summary>
     public class LogItem : Peldevio.ApplicationFramework.Common.Designer.DesignerItemBase
     {
         public string DatabaseFieldName { get; set; }
         public object DataSourceValue { get; set; }
     }
 
-    /// <summary>Writes its items into the project's database at each log interval once started.</summary>
+    /// <summary>
+    /// Once started, writes one row of its items at each log interval into the project's database,
+    /// in a table named after the logger with a column per item's DatabaseFieldName and the time of the row.
+    /// </summary>
     public class DataLogger : Component
     {
         private readonly List<LogItem> m_LogItems = new List<LogItem>();
+        private System.Windows.Forms.Timer m_Timer;
 
         public List<LogItem> LogItems { get { return m_LogItems; } }
         public TimeSpan LogInterval { get; set; }
@@ -152,7 +165,28 @@ namespace Peldevio.ApplicationFramework.Tools.DataLogger
         public Guid Guid { get; set; }
         public bool LogChangesOnly { get; set; }
 
-        public void Start() { }
+        public string TableName { get { return GetType().Name; } }
+
+        public void Start()
+        {
+            if (m_Timer != null)
+                return;
+            string columns = string.Join(", ", m_LogItems.Select(item => "\"" + item.DatabaseFieldName + "\" REAL"));
+            Peldevio.ApplicationFramework.Tools.Storage.ProjectDatabase.Execute("CREATE TABLE IF NOT EXISTS \"" + TableName + "\" (\"Time\" TEXT, " + columns + ")");
+            m_Timer = new System.Windows.Forms.Timer { Interval = (int)Math.Max(1, LogInterval.TotalMilliseconds) };
+            m_Timer.Tick += delegate { LogRow(); };
+            m_Timer.Start();
+        }
+
+        /// <summary>Writes one row: the time and each item's value.</summary>
+        public void LogRow()
+        {
+            string columns = string.Join(", ", m_LogItems.Select(item => "\"" + item.DatabaseFieldName + "\""));
+            string parameters = string.Join(", ", Enumerable.Range(1, m_LogItems.Count).Select(i => "@p" + i));
+            var values = new List<object> { DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) };
+            values.AddRange(m_LogItems.Select(item => item.DataSourceValue));
+            Peldevio.ApplicationFramework.Tools.Storage.ProjectDatabase.Execute("INSERT INTO \"" + TableName + "\" (\"Time\", " + columns + ") VALUES (@p0, " + parameters + ")", values.ToArray());
+        }
 
         public virtual void ConnectDataBindings() { }
         protected virtual void ApplyLanguage() { }

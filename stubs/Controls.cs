@@ -437,7 +437,7 @@ namespace Peldevio.ApplicationFramework.Controls.Chart
     public enum ChartType { Line, Bar }
 
     /// <summary>A series of points, bound to two array tags.</summary>
-    public class SeriesCF : INotifyPropertyChanged
+    public class SeriesCF
     {
         private readonly DynamicBindingCollection m_DataBindings;
 
@@ -445,8 +445,6 @@ namespace Peldevio.ApplicationFramework.Controls.Chart
         {
             m_DataBindings = new DynamicBindingCollection(this);
         }
-
-        public event PropertyChangedEventHandler PropertyChanged;
 
         public DynamicBindingCollection DataBindings { get { return m_DataBindings; } }
         public Color Color { get; set; }

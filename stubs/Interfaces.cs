@@ -166,6 +166,8 @@ namespace Peldevio.ApplicationFramework.Interfaces
 
         public static VariantValue operator +(VariantValue a, VariantValue b) { return Arithmetic(a, b, a.Double + b.Double); }
         public static VariantValue operator -(VariantValue a, VariantValue b) { return Arithmetic(a, b, a.Double - b.Double); }
+        public static VariantValue operator *(VariantValue a, VariantValue b) { return Arithmetic(a, b, a.Double * b.Double); }
+        public static VariantValue operator /(VariantValue a, VariantValue b) { return a.Double / b.Double; }
         public static VariantValue operator ++(VariantValue a) { return Arithmetic(a, a, a.Double + 1); }
         public static VariantValue operator --(VariantValue a) { return Arithmetic(a, a, a.Double - 1); }
 

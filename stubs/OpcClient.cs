@@ -42,6 +42,9 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
         public int ArraySize { get { return m_Elements == null ? 1 : m_Elements.Length; } }
 
         public event ValueChangedEventHandler ValueChange;
+
+        /// <summary>Raised for every change of any tag's value, after its own ValueChange.</summary>
+        public static event ValueChangedEventHandler AnyValueChange;
         public event PropertyChangedEventHandler PropertyChanged;
 
         public VariantValue Value
@@ -85,8 +88,10 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
 
         protected virtual void OnValueChange(VariantValue oldValue, VariantValue newValue)
         {
-            ValueChange?.Invoke(this, new ValueChangedEventArgs(oldValue, newValue));
+            var args = new ValueChangedEventArgs(oldValue, newValue);
+            ValueChange?.Invoke(this, args);
             PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("Value"));
+            AnyValueChange?.Invoke(this, args);
         }
 
         private static bool Same(VariantValue a, VariantValue b)

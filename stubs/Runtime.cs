@@ -79,6 +79,9 @@ namespace Peldevio.ApplicationFramework.Common.Runtime
         public ProjectSettings ProjectSettings { get { return m_ProjectSettings; } }
         public SystemSettings SystemSettings { get { return m_SystemSettings; } }
 
+        /// <summary>The controller side of the link, once Go has started it.</summary>
+        public static Peldevio.ApplicationFramework.Tools.OpcClient.ControllerStandIn Controller { get; private set; }
+
         /// <summary>The window the screens are shown in, once Go has made it.</summary>
         public static Peldevio.ApplicationFramework.Controls.Controls.MainWindow MainWindow { get; private set; }
 
@@ -121,6 +124,7 @@ namespace Peldevio.ApplicationFramework.Common.Runtime
             AuditTrailService = new Peldevio.ApplicationFramework.Common.AuditTrail.AuditTrailService();
             foreach (string name in components)
                 GetComponent(name);
+            Controller = new Peldevio.ApplicationFramework.Tools.OpcClient.ControllerStandIn(GetComponent("Tags"), 500);
             MainWindow = new Peldevio.ApplicationFramework.Controls.Controls.MainWindow(m_ProjectSettings);
             startupScreen().Show();
             System.Windows.Forms.Application.Run(MainWindow);

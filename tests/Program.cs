@@ -46,6 +46,8 @@ namespace OperatorPanel.Tests
                 if (s_Started)
                     return;
                 s_Started = true;
+                foreach (string file in new[] { "Database.db", "controller-values.txt", "controller-writes.txt" })
+                    System.IO.File.Delete(file);
                 var thread = new Thread(() => typeof(Globals).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { new string[0] }));
                 thread.IsBackground = true;
                 thread.Start();
@@ -77,6 +79,20 @@ namespace OperatorPanel.Tests
             T screen = null;
             WaitFor(() => (screen = Ui(() => Window.CurrentScreen as T)) != null);
             return screen;
+        }
+
+        /// <summary>Waits until the value of the function, read on the program's thread, is the expected one.</summary>
+        public static void WaitForValue<T>(T expected, Func<T> value)
+        {
+            T last = default(T);
+            try
+            {
+                WaitFor(() => Equals(last = Ui(value), expected));
+            }
+            catch (TimeoutException)
+            {
+                Assert.Equal(expected, last);
+            }
         }
 
         public static void WaitFor(Func<bool> condition, int milliseconds = 15000)

@@ -1,0 +1,35 @@
+// Stand-in for the HMI runtime: the project's storage, the SQLite database that the project settings name ("SQLite Database"), through Mono's own Mono.Data.Sqlite.
+using System;
+using System.IO;
+using Mono.Data.Sqlite;
+
+namespace Peldevio.ApplicationFramework.Tools.Storage
+{
+    /// <summary>The project's database: a SQLite file in the program's working directory.</summary>
+    public static class ProjectDatabase
+    {
+        public const string FileName = "Database.db";
+
+        public static string Path { get { return System.IO.Path.Combine(Environment.CurrentDirectory, FileName); } }
+
+        public static SqliteConnection Open()
+        {
+            var connection = new SqliteConnection("Data Source=" + Path);
+            connection.Open();
+            return connection;
+        }
+
+        /// <summary>Runs one statement with its values as parameters @p0, @p1, ...</summary>
+        public static void Execute(string sql, params object[] values)
+        {
+            using (SqliteConnection connection = Open())
+            using (SqliteCommand command = connection.CreateCommand())
+            {
+                command.CommandText = sql;
+                for (int i = 0; i < values.Length; i++)
+                    command.Parameters.AddWithValue("@p" + i, values[i] ?? DBNull.Value);
+                command.ExecuteNonQuery();
+            }
+        }
+    }
+}
