@@ -33,7 +33,11 @@ namespace Peldevio.ApplicationFramework.Controls.Script
             remove { Target.MouseDown -= value; }
         }
 
-        public bool Visible { get { return Target.Visible; } set { Target.Visible = value; } }
+        public bool Visible
+        {
+            get { return Target is BaseObject ? ((BaseObject)Target).VisibleDynamicsValue : Target.Visible; }
+            set { if (Target is BaseObject) ((BaseObject)Target).VisibleDynamicsValue = value; else Target.Visible = value; }
+        }
         public bool Enabled { get { return Target.Enabled; } set { Target.Enabled = value; } }
         public int Left { get { return Target.Left; } set { Target.Left = value; } }
         public int Top { get { return Target.Top; } set { Target.Top = value; } }
@@ -84,6 +88,6 @@ namespace Peldevio.ApplicationFramework.Controls.Script
 
     public class ChartCFAdapter : AdapterBase
     {
-        public System.Collections.Generic.List<Peldevio.ApplicationFramework.Controls.Chart.SeriesCF> Series { get { return ((Peldevio.ApplicationFramework.Controls.Chart.ChartControlCF)Target).Series; } }
+        public Peldevio.ApplicationFramework.Controls.Chart.SeriesCollection Series { get { return ((Peldevio.ApplicationFramework.Controls.Chart.ChartControlCF)Target).Series; } }
     }
 }

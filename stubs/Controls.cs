@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
+using System.Linq;
 using Peldevio.ApplicationFramework.Common;
 using Peldevio.ApplicationFramework.Common.Data;
 using Peldevio.ApplicationFramework.Common.Dynamics;
@@ -55,6 +56,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
     {
         private BrushCF m_Background;
         private object m_Value;
+        private bool m_Visible = true;
 
         public BaseObject()
         {
@@ -87,10 +89,17 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             set { Enabled = value; OnPropertyChanged("EnabledDynamicsValue"); }
         }
 
+        /// <summary>Whether the control is shown on its screen (its own Visible, whether or not the screen is up).</summary>
         public bool VisibleDynamicsValue
         {
-            get { return Visible; }
-            set { Visible = value; OnPropertyChanged("VisibleDynamicsValue"); }
+            get { return m_Visible; }
+            set { m_Visible = value; Visible = value; OnPropertyChanged("VisibleDynamicsValue"); }
+        }
+
+        public new bool Visible
+        {
+            get { return base.Visible; }
+            set { m_Visible = value; base.Visible = value; }
         }
 
         public BrushCF Background
@@ -120,7 +129,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
                     return;
                 object old = m_Value;
                 m_Value = value;
-                Invalidate();
+                OnValueChanged();
                 OnPropertyChanged("Value");
                 ValueChanged?.Invoke(this, new ValueChangedEventArgs(new VariantValue(old), new VariantValue(value)));
             }
@@ -128,6 +137,11 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
 
         public virtual void BeginInit() { }
         public virtual void EndInit() { }
+
+        protected virtual void OnValueChanged()
+        {
+            Invalidate();
+        }
 
         protected override void OnMouseUp(System.Windows.Forms.MouseEventArgs e)
         {
@@ -185,19 +199,25 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             if (BorderBrush != null && BorderThickness != null && BorderThickness.Left > 0)
             {
                 using (var pen = new Pen(BorderBrush.SolidColor, (float)BorderThickness.Left))
-                    graphics.DrawRectangle(pen, 0, 0, base.Width - 1, base.Height - 1);
+                    graphics.DrawRectangle(pen, 0, 0, ClientSize.Width - 1, ClientSize.Height - 1);
             }
             string text = DisplayText;
             if (!string.IsNullOrEmpty(text))
             {
-                using (var format = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center })
+                using (StringFormat format = CreateTextFormat())
                 using (var brush = new SolidBrush(Enabled ? ForeColor : SystemColors.GrayText))
-                    graphics.DrawString(text, Font, brush, new RectangleF(0, 0, base.Width, base.Height), format);
+                    graphics.DrawString(text, Font, brush, new RectangleF(0, 0, ClientSize.Width, ClientSize.Height), format);
             }
         }
 
         /// <summary>The text the control shows.</summary>
         protected virtual string DisplayText { get { return Text; } }
+
+        /// <summary>Where the text stands in the control.</summary>
+        protected virtual StringFormat CreateTextFormat()
+        {
+            return new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center };
+        }
     }
 
     /// <summary>A control that draws text in a font given by family, pixel size and weight.</summary>
@@ -229,6 +249,21 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             set { m_Bold = value; UpdateFont(); }
         }
 
+        protected override StringFormat CreateTextFormat()
+        {
+            return new StringFormat
+            {
+                Alignment = Align(TextHorizontalAlignment, "Left", "Right"),
+                LineAlignment = Align(TextVerticalAlignment, "Top", "Bottom"),
+                FormatFlags = WordWrap || MultiLine ? 0 : StringFormatFlags.NoWrap
+            };
+        }
+
+        private static StringAlignment Align(string alignment, string near, string far)
+        {
+            return alignment == near ? StringAlignment.Near : alignment == far ? StringAlignment.Far : StringAlignment.Center;
+        }
+
         private void UpdateFont()
         {
             float size = (float)Math.Max(1, m_FontSizePixels);
@@ -255,7 +290,49 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         }
     }
 
-    public class Label : TextBase { }
+    /// <summary>A text: its Text, or its bound Value; unless AutoSize is turned off, it takes the size of what it shows.</summary>
+    public class Label : TextBase
+    {
+        public Label()
+        {
+            AutoSize = true;
+        }
+
+        protected override string DisplayText
+        {
+            get { return TextIntervalMapper == null && Value != null ? new VariantValue(Value).String : base.DisplayText; }
+        }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            FitText();
+        }
+
+        protected override void OnFontChanged(EventArgs e)
+        {
+            base.OnFontChanged(e);
+            FitText();
+        }
+
+        protected override void OnValueChanged()
+        {
+            base.OnValueChanged();
+            FitText();
+        }
+
+        private void FitText()
+        {
+            if (!AutoSize)
+                return;
+            using (var bitmap = new Bitmap(1, 1))
+            using (var graphics = System.Drawing.Graphics.FromImage(bitmap))
+            {
+                SizeF size = graphics.MeasureString(DisplayText ?? "", Font);
+                Size = new Size((int)Math.Ceiling(size.Width) + 1, (int)Math.Ceiling(size.Height));
+            }
+        }
+    }
 
     public class Button : TextBase
     {
@@ -277,9 +354,15 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public int ImageWidth { get; set; }
     }
 
-    /// <summary>A number in its display format and number of decimals, with prefix and suffix.</summary>
+    /// <summary>
+    /// A number in its display format and number of decimals, with prefix and suffix. Unless ReadOnly,
+    /// a click opens an entry field over it; Enter takes the typed number (within MinValue..MaxValue
+    /// where ValidateValueOnInput is set) as its Value, Escape leaves it.
+    /// </summary>
     public class AnalogNumeric : TextBase
     {
+        private System.Windows.Forms.TextBox m_Entry;
+
         public AnalogNumericDisplayFormat DisplayFormat { get; set; }
         public uint NumberOfDecimals { get; set; }
         public string Prefix { get; set; }
@@ -292,6 +375,9 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public bool ValidateValueOnInput { get; set; }
         public bool ValidateValueOnDisplay { get; set; }
 
+        /// <summary>The entry field while the operator types, else null.</summary>
+        public System.Windows.Forms.TextBox Entry { get { return m_Entry; } }
+
         protected override string DisplayText
         {
             get
@@ -303,6 +389,46 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
                 return (Prefix ?? "") + number + (Suffix ?? "");
             }
         }
+
+        protected override void OnClick(EventArgs e)
+        {
+            base.OnClick(e);
+            if (ReadOnly || !Enabled || m_Entry != null)
+                return;
+            m_Entry = new System.Windows.Forms.TextBox { Dock = System.Windows.Forms.DockStyle.Fill, Font = Font };
+            if (LimitNumberOfCharacters && MaxNumberOfCharacters > 0)
+                m_Entry.MaxLength = (int)MaxNumberOfCharacters;
+            m_Entry.KeyDown += OnEntryKeyDown;
+            m_Entry.LostFocus += delegate { EndEntry(); };
+            Controls.Add(m_Entry);
+            m_Entry.Focus();
+        }
+
+        private void OnEntryKeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+        {
+            if (e.KeyCode == System.Windows.Forms.Keys.Enter)
+            {
+                double number;
+                if (double.TryParse(m_Entry.Text, NumberStyles.Float, CultureInfo.InvariantCulture, out number)
+                    && (!ValidateValueOnInput || (number >= MinValue && number <= MaxValue)))
+                    Value = number;
+                EndEntry();
+            }
+            else if (e.KeyCode == System.Windows.Forms.Keys.Escape)
+            {
+                EndEntry();
+            }
+        }
+
+        private void EndEntry()
+        {
+            if (m_Entry == null)
+                return;
+            var entry = m_Entry;
+            m_Entry = null;
+            Controls.Remove(entry);
+            entry.Dispose();
+        }
     }
 
     public class TextBox : TextBase
@@ -310,6 +436,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public bool ReadOnly { get; set; }
     }
 
+    /// <summary>A round mark, filled while Checked, before its text.</summary>
     public class RadioButton : TextBase
     {
         private bool m_Checked;
@@ -319,10 +446,32 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             get { return m_Checked; }
             set { m_Checked = value; Invalidate(); OnPropertyChanged("Checked"); }
         }
+
+        protected override void PaintContent(System.Drawing.Graphics graphics)
+        {
+            int mark = Math.Min(ClientSize.Height, 16), top = (ClientSize.Height - mark) / 2;
+            using (var pen = new Pen(ForeColor))
+                graphics.DrawEllipse(pen, 1, top, mark - 2, mark - 2);
+            if (m_Checked)
+                using (var fill = new SolidBrush(ForeColor))
+                    graphics.FillEllipse(fill, 4, top + 3, mark - 8, mark - 8);
+            using (StringFormat format = CreateTextFormat())
+            using (var brush = new SolidBrush(ForeColor))
+                graphics.DrawString(DisplayText, Font, brush, new RectangleF(mark + 4, 0, ClientSize.Width - mark - 4, ClientSize.Height), format);
+        }
     }
 
+    /// <summary>The current time, redrawn each second.</summary>
     public class DigitalClockCF : TextBase
     {
+        private readonly System.Windows.Forms.Timer m_Timer = new System.Windows.Forms.Timer { Interval = 1000 };
+
+        public DigitalClockCF()
+        {
+            m_Timer.Tick += delegate { Invalidate(); };
+            m_Timer.Start();
+        }
+
         public DateTimeDisplayFormat DisplayFormat { get; set; }
         public bool ShowDayOfWeek { get; set; }
         public bool ShowSeconds { get; set; }
@@ -349,14 +498,43 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         }
     }
 
-    public class RectangleCF : ShapeCF { }
+    /// <summary>A rectangle: its fill, outlined with its stroke.</summary>
+    public class RectangleCF : ShapeCF
+    {
+        protected override void PaintContent(System.Drawing.Graphics graphics)
+        {
+            if (Stroke != null)
+                using (var pen = new Pen(Stroke.SolidColor, Math.Max(1, StrokeThickness)))
+                    graphics.DrawRectangle(pen, 0, 0, ClientSize.Width - 1, ClientSize.Height - 1);
+            base.PaintContent(graphics);
+        }
+    }
 
+    /// <summary>A line from (X1, Y1) to (X2, Y2) in its stroke; the control spans the line.</summary>
     public class Line : ShapeCF
     {
-        public int X1 { get; set; }
-        public int X2 { get; set; }
-        public int Y1 { get; set; }
-        public int Y2 { get; set; }
+        private int m_X1, m_X2, m_Y1, m_Y2;
+
+        public int X1 { get { return m_X1; } set { m_X1 = value; Place(); } }
+        public int X2 { get { return m_X2; } set { m_X2 = value; Place(); } }
+        public int Y1 { get { return m_Y1; } set { m_Y1 = value; Place(); } }
+        public int Y2 { get { return m_Y2; } set { m_Y2 = value; Place(); } }
+
+        private int Thickness { get { return Math.Max(1, StrokeThickness); } }
+
+        private void Place()
+        {
+            SetBounds(Math.Min(m_X1, m_X2), Math.Min(m_Y1, m_Y2), Math.Abs(m_X2 - m_X1) + Thickness, Math.Abs(m_Y2 - m_Y1) + Thickness);
+        }
+
+        protected override void PaintContent(System.Drawing.Graphics graphics)
+        {
+            if (Stroke == null)
+                return;
+            int left = Math.Min(m_X1, m_X2), top = Math.Min(m_Y1, m_Y2), half = Thickness / 2;
+            using (var pen = new Pen(Stroke.SolidColor, Thickness))
+                graphics.DrawLine(pen, m_X1 - left + half, m_Y1 - top + half, m_X2 - left + half, m_Y2 - top + half);
+        }
     }
 
     /// <summary>A group of controls.</summary>
@@ -410,6 +588,32 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public OrientationCF Orientation { get; set; }
         public BrushCF ScaleColor { get; set; }
         public bool ScaleVisible { get; set; }
+
+        /// <summary>The share of the indicator that the value fills, from 0 to 1.</summary>
+        public double Level
+        {
+            get
+            {
+                if (Maximum <= Minimum || Value == null)
+                    return 0;
+                return Math.Max(0, Math.Min(1, (new VariantValue(Value).Double - Minimum) / (Maximum - Minimum)));
+            }
+        }
+
+        protected override void PaintContent(System.Drawing.Graphics graphics)
+        {
+            ThicknessCF margin = IndicatorMargin ?? new ThicknessCF();
+            var area = RectangleF.FromLTRB((float)margin.Left, (float)margin.Top, ClientSize.Width - (float)margin.Right, ClientSize.Height - (float)margin.Bottom);
+            if (area.Width <= 0 || area.Height <= 0)
+                return;
+            var level = Orientation == OrientationCF.Vertical
+                ? RectangleF.FromLTRB(area.Left, area.Bottom - (float)(area.Height * Level), area.Right, area.Bottom)
+                : RectangleF.FromLTRB(area.Left, area.Top, area.Left + (float)(area.Width * Level), area.Bottom);
+            using (var fill = new SolidBrush(IndicatorColor == null ? Color.Black : IndicatorColor.SolidColor))
+                graphics.FillRectangle(fill, level);
+            using (var pen = new Pen(Foreground == null ? Color.White : Foreground.SolidColor))
+                graphics.DrawRectangle(pen, area.X, area.Y, area.Width, area.Height);
+        }
     }
 
     public class SymbolViewboxCF : BaseObject { }
@@ -429,6 +633,16 @@ namespace Peldevio.ApplicationFramework.Controls.Symbol
     {
         public SymbolIntervalMapper SymbolIntervalMapper { get; set; }
         public string SymbolName { get; set; }
+
+        /// <summary>The picture shown now: the one whose interval holds the value, else SymbolName.</summary>
+        public string CurrentSymbolName
+        {
+            get
+            {
+                var item = SymbolIntervalMapper == null ? null : SymbolIntervalMapper.Map(new VariantValue(Value).Double);
+                return item == null ? SymbolName : item.SymbolName;
+            }
+        }
     }
 }
 
@@ -436,32 +650,65 @@ namespace Peldevio.ApplicationFramework.Controls.Chart
 {
     public enum ChartType { Line, Bar }
 
-    /// <summary>A series of points, bound to two array tags.</summary>
+    /// <summary>A series of points, bound to two array tags; its first Size points are drawn.</summary>
     public class SeriesCF
     {
         private readonly DynamicBindingCollection m_DataBindings;
+        private double[] m_XValues = new double[0];
+        private double[] m_YValues = new double[0];
+        private int? m_Size;
 
         public SeriesCF()
         {
             m_DataBindings = new DynamicBindingCollection(this);
         }
 
+        /// <summary>Raised when the points change.</summary>
+        public event EventHandler Changed;
+
         public DynamicBindingCollection DataBindings { get { return m_DataBindings; } }
         public Color Color { get; set; }
         public object ColorSet { get; set; }
         public string DisplayName { get; set; }
         public bool ShowLabels { get; set; }
-        public int? Size { get; set; }
         public int Thickness { get; set; }
-        public double[] XValues { get; set; }
-        public double[] YValues { get; set; }
+
+        public int? Size { get { return m_Size; } set { m_Size = value; OnChanged(); } }
+        public double[] XValues { get { return m_XValues; } set { m_XValues = value ?? new double[0]; OnChanged(); } }
+        public double[] YValues { get { return m_YValues; } set { m_YValues = value ?? new double[0]; OnChanged(); } }
+
+        /// <summary>The points drawn: the first Size pairs (all where Size is not given).</summary>
+        public PointF[] Points
+        {
+            get
+            {
+                int count = Math.Min(m_XValues.Length, m_YValues.Length);
+                if (m_Size.HasValue)
+                    count = Math.Min(count, Math.Max(0, m_Size.Value));
+                var points = new PointF[count];
+                for (int i = 0; i < count; i++)
+                    points[i] = new PointF((float)m_XValues[i], (float)m_YValues[i]);
+                return points;
+            }
+        }
+
+        private void OnChanged()
+        {
+            Changed?.Invoke(this, EventArgs.Empty);
+        }
     }
 
+    /// <summary>A chart of its series, each scaled to the chart's area.</summary>
     public class ChartControlCF : Peldevio.ApplicationFramework.Controls.Controls.BaseObject
     {
-        private readonly List<SeriesCF> m_Series = new List<SeriesCF>();
+        private readonly SeriesCollection m_Series;
 
-        public List<SeriesCF> Series { get { return m_Series; } }
+        public ChartControlCF()
+        {
+            m_Series = new SeriesCollection(this);
+        }
+
+        public SeriesCollection Series { get { return m_Series; } }
         public ChartType ChartType { get; set; }
         public string FontName { get; set; }
         public double FontSize { get; set; }
@@ -475,5 +722,39 @@ namespace Peldevio.ApplicationFramework.Controls.Chart
         public Color XAxisGridColor { get; set; }
         public Color Y1AxisGridColor { get; set; }
         public Color Y2AxisGridColor { get; set; }
+
+        protected override void PaintContent(System.Drawing.Graphics graphics)
+        {
+            ThicknessCF margin = IndicatorMargin ?? new ThicknessCF();
+            var area = RectangleF.FromLTRB((float)margin.Left, (float)margin.Top, ClientSize.Width - (float)margin.Right, ClientSize.Height - (float)margin.Bottom);
+            foreach (SeriesCF series in m_Series)
+            {
+                PointF[] points = series.Points;
+                if (points.Length < 2 || area.Width <= 0 || area.Height <= 0)
+                    continue;
+                float minX = points.Min(p => p.X), maxX = points.Max(p => p.X), minY = points.Min(p => p.Y), maxY = points.Max(p => p.Y);
+                float spanX = maxX > minX ? maxX - minX : 1, spanY = maxY > minY ? maxY - minY : 1;
+                var scaled = points.Select(p => new PointF(area.Left + (p.X - minX) / spanX * area.Width, area.Bottom - (p.Y - minY) / spanY * area.Height)).ToArray();
+                using (var pen = new Pen(series.Color, Math.Max(1, series.Thickness)))
+                    graphics.DrawLines(pen, scaled);
+            }
+        }
+    }
+
+    /// <summary>The series of a chart; the chart is redrawn when one of them changes.</summary>
+    public class SeriesCollection : List<SeriesCF>
+    {
+        private readonly ChartControlCF m_Chart;
+
+        public SeriesCollection(ChartControlCF chart)
+        {
+            m_Chart = chart;
+        }
+
+        public new void Add(SeriesCF series)
+        {
+            base.Add(series);
+            series.Changed += delegate { m_Chart.Invalidate(); };
+        }
     }
 }

@@ -46,7 +46,8 @@ namespace Peldevio.ApplicationFramework.Common.Data
 
     /// <summary>
     /// Joins a property of a control to a tag through a converter: the property follows the tag,
-    /// and with OnPropertyChanged or OnValidation a change of the property is written back to the tag.
+    /// and with OnPropertyChanged or OnValidation a change of the property is written back to the tag
+    /// (unless the converter gives no value back, as a message text does).
     /// </summary>
     public class DynamicBinding : Binding
     {
@@ -118,7 +119,9 @@ namespace Peldevio.ApplicationFramework.Common.Data
         {
             if (m_Updating || e.PropertyName != PropertyName)
                 return;
-            Proxy.Item.Value = Converter.ConvertBack(m_Property.GetValue(m_Target, null));
+            VariantValue value = Converter.ConvertBack(m_Property.GetValue(m_Target, null));
+            if (value.Value != null)
+                Proxy.Item.Value = value;
         }
 
         private static object ToPropertyType(object value, Type type)

@@ -139,10 +139,14 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         }
     }
 
-    /// <summary>The primitives of a screen in Z-order: each added one is drawn over the ones before it.</summary>
+    /// <summary>
+    /// The primitives of a screen in Z-order: each added one is drawn over the ones before it, and
+    /// the screen's own controls (Controls.Add) stay over all of them.
+    /// </summary>
     public class DrawingPrimitiveCollection
     {
         private readonly System.Windows.Forms.Control m_Owner;
+        private readonly HashSet<System.Windows.Forms.Control> m_Primitives = new HashSet<System.Windows.Forms.Control>();
 
         public DrawingPrimitiveCollection(System.Windows.Forms.Control owner)
         {
@@ -154,8 +158,9 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             var primitive = (System.Windows.Forms.Control)item;
             if (primitive.Parent is GroupCF)
                 return;
+            m_Primitives.Add(primitive);
             m_Owner.Controls.Add(primitive);
-            primitive.BringToFront();
+            m_Owner.Controls.SetChildIndex(primitive, m_Owner.Controls.Count - m_Primitives.Count);
         }
     }
 

@@ -137,6 +137,39 @@ namespace OperatorPanel.Tests
             });
         }
 
+        /// <summary>Types a value into the numeric in the named field and presses Enter.</summary>
+        public static void Type(object screen, string name, string text)
+        {
+            Click(screen, name);
+            Ui(() =>
+            {
+                var entry = Field<Peldevio.ApplicationFramework.Controls.Controls.AnalogNumeric>(screen, name).Entry;
+                entry.Text = text;
+                Raise(entry, "OnKeyDown", new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Enter));
+            });
+        }
+
+        /// <summary>The text that the control in the named field shows.</summary>
+        public static string Shown(object screen, string name)
+        {
+            return Ui(() =>
+            {
+                var control = Field<object>(screen, name);
+                return (string)typeof(Peldevio.ApplicationFramework.Controls.Controls.BaseObject).GetProperty("DisplayText", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(control, null);
+            });
+        }
+
+        /// <summary>Shows a screen as the program does and returns it once it is up.</summary>
+        public static T Show<T>() where T : Form
+        {
+            return Ui(() =>
+            {
+                var screen = (T)GlobalsBase.GetObject(typeof(T));
+                screen.Adapter.Show();
+                return screen;
+            });
+        }
+
         private static void Raise(System.Windows.Forms.Control control, string method, EventArgs args)
         {
             typeof(System.Windows.Forms.Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { args });
