@@ -5,9 +5,15 @@ using Peldevio.ApplicationFramework.Controls.Controls;
 
 namespace Peldevio.ApplicationFramework.Controls.Script
 {
-    /// <summary>The script view of a control: its events and properties are the control's own.</summary>
+    /// <summary>
+    /// The script view of a control: its properties are the control's own, and a handler subscribed
+    /// to one of its events runs when the control raises that event, with the adapter as sender.
+    /// </summary>
     public class AdapterBase
     {
+        private static readonly System.Runtime.CompilerServices.ConditionalWeakTable<Control, System.Collections.Generic.Dictionary<Delegate, Delegate>> s_Handlers =
+            new System.Runtime.CompilerServices.ConditionalWeakTable<Control, System.Collections.Generic.Dictionary<Delegate, Delegate>>();
+
         protected Control Target { get; private set; }
 
         internal void Attach(Control control)
@@ -17,20 +23,38 @@ namespace Peldevio.ApplicationFramework.Controls.Script
 
         public event EventHandler Click
         {
-            add { Target.Click += value; }
-            remove { Target.Click -= value; }
+            add { Target.Click += Wrap(value, handler => (EventHandler)((sender, e) => handler(this, e))); }
+            remove { Target.Click -= Unwrap(value); }
         }
 
         public event MouseEventHandler MouseUp
         {
-            add { Target.MouseUp += value; }
-            remove { Target.MouseUp -= value; }
+            add { Target.MouseUp += Wrap(value, handler => (MouseEventHandler)((sender, e) => handler(this, e))); }
+            remove { Target.MouseUp -= Unwrap(value); }
         }
 
         public event MouseEventHandler MouseDown
         {
-            add { Target.MouseDown += value; }
-            remove { Target.MouseDown -= value; }
+            add { Target.MouseDown += Wrap(value, handler => (MouseEventHandler)((sender, e) => handler(this, e))); }
+            remove { Target.MouseDown -= Unwrap(value); }
+        }
+
+        /// <summary>The handler that calls the given one with this adapter as sender, kept for its removal.</summary>
+        private T Wrap<T>(T handler, Func<T, T> wrap) where T : class
+        {
+            T wrapper = wrap(handler);
+            s_Handlers.GetOrCreateValue(Target)[(Delegate)(object)handler] = (Delegate)(object)wrapper;
+            return wrapper;
+        }
+
+        private T Unwrap<T>(T handler) where T : class
+        {
+            Delegate wrapper;
+            var handlers = s_Handlers.GetOrCreateValue(Target);
+            if (!handlers.TryGetValue((Delegate)(object)handler, out wrapper))
+                return null;
+            handlers.Remove((Delegate)(object)handler);
+            return (T)(object)wrapper;
         }
 
         public bool Visible

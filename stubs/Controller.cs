@@ -23,7 +23,7 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
         public ControllerStandIn(object tags, int pollInterval)
         {
             m_Tags = tags;
-            DataItemBase.AnyValueChange += OnAnyValueChange;
+            DataItemBase.ValueWritten += OnValueWritten;
             m_Timer = new System.Windows.Forms.Timer { Interval = pollInterval };
             m_Timer.Tick += delegate { Poll(); };
             m_Timer.Start();
@@ -55,7 +55,7 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
             }
         }
 
-        private void OnAnyValueChange(object sender, ValueChangedEventArgs e)
+        private void OnValueWritten(object sender, ValueChangedEventArgs e)
         {
             var tag = (DataItemBase)sender;
             if (tag == m_Setting || tag is SystemDataItem || tag.Name.Contains("["))

@@ -43,22 +43,26 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
 
         public event ValueChangedEventHandler ValueChange;
 
-        /// <summary>Raised for every change of any tag's value, after its own ValueChange.</summary>
-        public static event ValueChangedEventHandler AnyValueChange;
+        /// <summary>Raised for every write to any tag that changes its value, and for every SetAnalog.</summary>
+        public static event ValueChangedEventHandler ValueWritten;
         public event PropertyChangedEventHandler PropertyChanged;
 
         public VariantValue Value
         {
             get { return m_Value; }
-            set
-            {
-                VariantValue newValue = Coerce(value);
-                VariantValue oldValue = m_Value;
-                if (Same(oldValue, newValue))
-                    return;
-                m_Value = newValue;
-                OnValueChange(oldValue, newValue);
-            }
+            set { SetValue(value); }
+        }
+
+        /// <summary>Sets the value; tells whether it changed.</summary>
+        private bool SetValue(VariantValue value)
+        {
+            VariantValue newValue = Coerce(value);
+            VariantValue oldValue = m_Value;
+            if (Same(oldValue, newValue))
+                return false;
+            m_Value = newValue;
+            OnValueChange(oldValue, newValue);
+            return true;
         }
 
         /// <summary>The element of an array tag; element 0 is the tag itself.</summary>
@@ -79,7 +83,12 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
             }
         }
 
-        public void SetAnalog(VariantValue value) { Value = value; }
+        /// <summary>Writes the value, as a command to the controller even where it does not change.</summary>
+        public void SetAnalog(VariantValue value)
+        {
+            if (!SetValue(value))
+                ValueWritten?.Invoke(this, new ValueChangedEventArgs(m_Value, m_Value));
+        }
 
         public void ToggleTag() { Value = !Value.Bool ? 1 : 0; }
 
@@ -91,7 +100,7 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
             var args = new ValueChangedEventArgs(oldValue, newValue);
             ValueChange?.Invoke(this, args);
             PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("Value"));
-            AnyValueChange?.Invoke(this, args);
+            ValueWritten?.Invoke(this, args);
         }
 
         private static bool Same(VariantValue a, VariantValue b)

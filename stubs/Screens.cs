@@ -219,6 +219,22 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         }
 
         public void ApplyResourcesOnForm() { }
+        /// <summary>Closes the screen as its adapter does: a popup is hidden and kept for its next showing.</summary>
+        public new void Close()
+        {
+            m_Adapter.Close();
+        }
+
+        protected override void OnFormClosing(System.Windows.Forms.FormClosingEventArgs e)
+        {
+            base.OnFormClosing(e);
+            if (e.CloseReason == System.Windows.Forms.CloseReason.UserClosing)
+            {
+                e.Cancel = true;
+                m_Adapter.Close();
+            }
+        }
+
         public virtual void AddControlsAndPrimitives() { }
         public virtual void AddControls() { }
         public virtual void AddDrawingPrimitives() { }
