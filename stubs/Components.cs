@@ -200,9 +200,16 @@ namespace Peldevio.ApplicationFramework.Common.AuditTrail
         void LogAction(string objectName, string eventName, string description, string category, string details);
     }
 
-    /// <summary>The audit trail of the runtime.</summary>
+    /// <summary>The audit trail of the runtime: each entry is stored with its time in the project's database.</summary>
     public class AuditTrailService : IAuditTrailService
     {
-        public void LogAction(string objectName, string eventName, string description, string category, string details) { }
+        public const string TableName = "AuditTrail";
+
+        public void LogAction(string objectName, string eventName, string description, string category, string details)
+        {
+            Peldevio.ApplicationFramework.Tools.Storage.ProjectDatabase.Execute("CREATE TABLE IF NOT EXISTS " + TableName + " (Time TEXT, ObjectName TEXT, EventName TEXT, Description TEXT, Category TEXT, Details TEXT)");
+            Peldevio.ApplicationFramework.Tools.Storage.ProjectDatabase.Execute("INSERT INTO " + TableName + " (Time, ObjectName, EventName, Description, Category, Details) VALUES (@p0, @p1, @p2, @p3, @p4, @p5)",
+                DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture), objectName, eventName, description, category, details);
+        }
     }
 }

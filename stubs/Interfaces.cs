@@ -110,7 +110,7 @@ namespace Peldevio.ApplicationFramework.Interfaces
             }
         }
 
-        public int Int { get { return (int)Math.Round(Double); } }
+        public int Int { get { return (int)Double; } }
 
         public bool Bool { get { return m_Value is string s ? s.Length > 0 && s != "0" && !s.Equals("false", StringComparison.OrdinalIgnoreCase) : Double != 0; } }
 

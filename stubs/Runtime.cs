@@ -122,12 +122,31 @@ namespace Peldevio.ApplicationFramework.Common.Runtime
         public void Go(string assemblyName, string engineAssembly, string[] args, string[] components, string[] externalComponents, Func<IScreenAdapter> startupScreen)
         {
             AuditTrailService = new Peldevio.ApplicationFramework.Common.AuditTrail.AuditTrailService();
+            Core.Api.Service.ServiceContainerCF.AddService<Peldevio.ApplicationFramework.Interfaces.Storage.IDatabaseBackupService>(new Peldevio.ApplicationFramework.Tools.Storage.DatabaseBackupService());
+            Core.Api.Service.ServiceContainerCF.AddService<IDateTimeEditService>(new DateTimeEditService());
             foreach (string name in components)
                 GetComponent(name);
             Controller = new Peldevio.ApplicationFramework.Tools.OpcClient.ControllerStandIn(GetComponent("Tags"), 500);
             MainWindow = new Peldevio.ApplicationFramework.Controls.Controls.MainWindow(m_ProjectSettings);
             startupScreen().Show();
             System.Windows.Forms.Application.Run(MainWindow);
+        }
+    }
+
+    /// <summary>A plain stand-in for the panel's clock dialog: it shows the current date and time.</summary>
+    public class DateTimeEditService : IDateTimeEditService
+    {
+        public void ShowChangeDateTimeDialog()
+        {
+            var dialog = new System.Windows.Forms.Form { Text = "Date and Time", Width = 260, Height = 120, StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen };
+            dialog.Controls.Add(new System.Windows.Forms.DateTimePicker
+            {
+                Format = System.Windows.Forms.DateTimePickerFormat.Custom,
+                CustomFormat = "yyyy-MM-dd HH:mm:ss",
+                Value = DateTime.Now,
+                Dock = System.Windows.Forms.DockStyle.Top
+            });
+            dialog.Show();
         }
     }
 

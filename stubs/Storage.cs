@@ -32,4 +32,22 @@ namespace Peldevio.ApplicationFramework.Tools.Storage
             }
         }
     }
+
+    /// <summary>Backs the project's database up: a copy beside it, named with the time.</summary>
+    public class DatabaseBackupService : Peldevio.ApplicationFramework.Interfaces.Storage.IDatabaseBackupService
+    {
+        public string BackupDatabase()
+        {
+            string backup = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(ProjectDatabase.Path),
+                "Database_" + DateTime.Now.ToString("yyyyMMdd_HHmmss_fff", System.Globalization.CultureInfo.InvariantCulture) + ".db");
+            using (SqliteConnection connection = ProjectDatabase.Open())
+            using (SqliteCommand command = connection.CreateCommand())
+            {
+                command.CommandText = "VACUUM INTO @p0";
+                command.Parameters.AddWithValue("@p0", backup);
+                command.ExecuteNonQuery();
+            }
+            return backup;
+        }
+    }
 }
