@@ -72,12 +72,9 @@ namespace OperatorPanel.Tests
             Program.Ui(() =>
             {
                 var users = Globals.Security.Users;
-                if (users.Count == 0)
-                {
-                    users.Add(new SecurityUser("ann", "Operators", "Supervisors"));
-                    users.Add(new SecurityUser("bob", "Administrators"));
-                    users.Add(new SecurityUser("cid", "Operators"));
-                }
+                foreach (var known in new[] { new SecurityUser("ann", "Operators", "Supervisors"), new SecurityUser("bob", "Administrators"), new SecurityUser("cid", "Operators") })
+                    if (!users.Any(u => u.Username == known.Username))
+                        users.Add(known);
                 Globals.Security.Logout();
                 SystemDataItem.SetSystemValue("SystemTagCurrentUser", user);
             });
