@@ -68,10 +68,7 @@ namespace Peldevio.ApplicationFramework.Tools.MultiLanguage
     {
         public MultiLanguageResourceManager(Type type)
         {
-            Type = type;
         }
-
-        public Type Type { get; private set; }
 
         public string GetText(string key, string defaultText) { return defaultText; }
 

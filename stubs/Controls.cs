@@ -147,6 +147,10 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         {
             base.OnMouseUp(e);
             MouseUp?.Invoke(this, e);
+            // Mono takes a quick second press as a double click and raises no Click for it; on a
+            // panel each press is a press of its own.
+            if (e.Clicks > 1 && e.Button == System.Windows.Forms.MouseButtons.Left && ClientRectangle.Contains(e.Location))
+                OnClick(e);
         }
 
         protected override void OnMouseDown(System.Windows.Forms.MouseEventArgs e)

@@ -147,7 +147,6 @@ namespace Peldevio.ApplicationFramework.Common.Data
     public class DynamicBindingCollection
     {
         private readonly object m_Owner;
-        private readonly List<Binding> m_Bindings = new List<Binding>();
 
         public DynamicBindingCollection(object owner)
         {
@@ -156,7 +155,6 @@ namespace Peldevio.ApplicationFramework.Common.Data
 
         public void Add(Binding binding)
         {
-            m_Bindings.Add(binding);
             ((DynamicBinding)binding).Connect(m_Owner);
         }
     }

@@ -20,11 +20,9 @@ namespace Peldevio.ApplicationFramework.Common.Graphics.Logic
     public class BitmapEffectCF
     {
         public BitmapEffectCF() { }
-        public BitmapEffectCF(int size, int depth, LightAngle angle) { Angle = angle; }
-        public BitmapEffectCF(BitmapShadowSize size, BitmapDepth depth, LightAngle angle) { Angle = angle; }
-        public BitmapEffectCF(BitmapEffectType type, int depth, LightAngle angle) { Angle = angle; }
-
-        public LightAngle Angle { get; private set; }
+        public BitmapEffectCF(int size, int depth, LightAngle angle) { }
+        public BitmapEffectCF(BitmapShadowSize size, BitmapDepth depth, LightAngle angle) { }
+        public BitmapEffectCF(BitmapEffectType type, int depth, LightAngle angle) { }
     }
 
     /// <summary>A fill: one colour, or a blend of two in a direction.</summary>

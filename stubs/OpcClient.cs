@@ -130,14 +130,7 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
         public DataItem(string name, string address, BEDATATYPE dataType, short size, int offset, double gain, short arrayOffset, bool readOnly)
             : base(name, dataType, 1, null)
         {
-            Address = address;
-            Gain = gain;
-            Offset = offset;
         }
-
-        public string Address { get; private set; }
-        public double Gain { get; private set; }
-        public double Offset { get; private set; }
     }
 
     public class GlobalDataItem : DataItemBase
@@ -145,14 +138,7 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
         public GlobalDataItem(string name, BEDATATYPE dataType, int size, int offset, double gain, double offset2, bool bitAccess, string trigger, AccessRights accessRights, string pollGroup, bool nonVolatile, bool alwaysActive, BEDATATYPE dataType2, string description, int arraySize, string indexRegister, string expression)
             : base(name, dataType, arraySize, null)
         {
-            AccessRights = accessRights;
-            Description = description;
-            Gain = gain;
         }
-
-        public AccessRights AccessRights { get; private set; }
-        public string Description { get; private set; }
-        public double Gain { get; private set; }
     }
 
     public class SystemDataItem : GlobalDataItem
@@ -160,13 +146,10 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
         public SystemDataItem(string displayName, string name, BEDATATYPE dataType, int size, int offset, double gain, double offset2, bool bitAccess, string trigger, AccessRights accessRights, string pollGroup, bool nonVolatile, bool alwaysActive, BEDATATYPE dataType2, string description, int arraySize, string indexRegister, string expression)
             : base(name, dataType, size, offset, gain, offset2, bitAccess, trigger, accessRights, pollGroup, nonVolatile, alwaysActive, dataType2, description, arraySize, indexRegister, expression)
         {
-            DisplayName = displayName;
             s_SystemItems[name] = this;
         }
 
         private static readonly Dictionary<string, SystemDataItem> s_SystemItems = new Dictionary<string, SystemDataItem>();
-
-        public string DisplayName { get; private set; }
 
         /// <summary>Sets a system tag, as the runtime does for the values it serves (the current user, communication errors).</summary>
         public static void SetSystemValue(string name, VariantValue value)
@@ -177,16 +160,13 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
         }
     }
 
-    /// <summary>A tag joined to one controller value by its path ("Controller1.DataItem2").</summary>
+    /// <summary>A tag with its initial value.</summary>
     public class LightweightTag : DataItemBase
     {
         public LightweightTag(string name, string dataSourcePath, int pollInterval, BEDATATYPE dataType, bool nonVolatile, string description, VariantValue? initialValue)
             : base(name, dataType, 1, initialValue)
         {
-            DataSourcePath = dataSourcePath;
         }
-
-        public string DataSourcePath { get; private set; }
     }
 
     public class PollGroup : Component, ISupportInitialize

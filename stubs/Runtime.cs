@@ -67,7 +67,6 @@ namespace Peldevio.ApplicationFramework.Common.Runtime
 
         protected GlobalsBase(Core.Api.Tools.IToolManager toolManager)
         {
-            ToolManager = toolManager;
         }
 
         public static GlobalsBase Instance { get; set; }
@@ -75,9 +74,6 @@ namespace Peldevio.ApplicationFramework.Common.Runtime
         public static bool IsCompiledForDesktopWindowsPanel { get; set; }
         public static Peldevio.ApplicationFramework.Common.AuditTrail.IAuditTrailService AuditTrailService { get; set; }
 
-        public Core.Api.Tools.IToolManager ToolManager { get; private set; }
-        public ProjectSettings ProjectSettings { get { return m_ProjectSettings; } }
-        public SystemSettings SystemSettings { get { return m_SystemSettings; } }
 
         /// <summary>The controller side of the link, once Go has started it.</summary>
         public static Peldevio.ApplicationFramework.Tools.OpcClient.ControllerStandIn Controller { get; private set; }
@@ -194,11 +190,7 @@ namespace Peldevio.ApplicationFramework.Measurement
 
 namespace Peldevio.ApplicationFramework.Storage.Settings
 {
-    public interface IStorageProviderSetting
-    {
-        string Name { get; }
-        object Value { get; }
-    }
+    public interface IStorageProviderSetting { }
 }
 
 namespace Peldevio.ApplicationFramework.Tools.Storage
@@ -207,24 +199,15 @@ namespace Peldevio.ApplicationFramework.Tools.Storage
     {
         public ProjectStorageProviderSetting(string name, object value)
         {
-            Name = name;
-            Value = value;
         }
-
-        public string Name { get; private set; }
-        public object Value { get; private set; }
     }
 
+    /// <summary>The project's storage settings; the storage itself is ProjectDatabase.</summary>
     public class LocallyHostedProjectStorageProviderSettings
     {
         public LocallyHostedProjectStorageProviderSettings(string providerName, List<Peldevio.ApplicationFramework.Storage.Settings.IStorageProviderSetting> settings, string connection)
         {
-            ProviderName = providerName;
-            Settings = settings;
         }
-
-        public string ProviderName { get; private set; }
-        public List<Peldevio.ApplicationFramework.Storage.Settings.IStorageProviderSetting> Settings { get; private set; }
     }
 }
 

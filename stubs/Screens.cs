@@ -14,8 +14,10 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
     /// The main window: it takes the project's title and size, shows one screen at a time and keeps
     /// the screens shown so far for the back and forward actions. Popup screens open as dialogs over it.
     /// </summary>
-    public class MainWindow : System.Windows.Forms.Form, IScreenManager
+    public class MainWindow : System.Windows.Forms.Form, IScreenManager, System.Windows.Forms.IMessageFilter
     {
+        private const int WM_LBUTTONDOWN = 0x0201;
+
         private readonly List<Form> m_History = new List<Form>();
         private int m_HistoryIndex = -1;
 
@@ -28,6 +30,23 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             MaximizeBox = false;
             Core.Api.Service.ServiceContainerCF.AddService<IScreenManager>(this);
+            System.Windows.Forms.Application.AddMessageFilter(this);
+        }
+
+        /// <summary>A press outside an open popup closes the popup; the press itself goes on.</summary>
+        public bool PreFilterMessage(ref System.Windows.Forms.Message m)
+        {
+            if (m.Msg != WM_LBUTTONDOWN)
+                return false;
+            System.Windows.Forms.Control pressed = System.Windows.Forms.Control.FromHandle(m.HWnd);
+            System.Windows.Forms.Form pressedForm = pressed == null ? null : pressed.FindForm();
+            foreach (System.Windows.Forms.Form owned in OwnedForms)
+            {
+                var popup = owned as Form;
+                if (popup != null && popup.Visible && popup != pressedForm)
+                    popup.Adapter.Close();
+            }
+            return false;
         }
 
         /// <summary>The screen shown in the window now.</summary>
@@ -164,15 +183,10 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         }
     }
 
-    /// <summary>Keeps the security groups a control requires; the plain sign-in stand-in enforces none.</summary>
+    /// <summary>Takes the security groups a control requires; the plain sign-in stand-in enforces none.</summary>
     public class SecurityExtender
     {
-        private readonly Dictionary<System.Windows.Forms.Control, SecurityGroups> m_Required = new Dictionary<System.Windows.Forms.Control, SecurityGroups>();
-
-        public void SetSecurityGroupsRequired(System.Windows.Forms.Control control, SecurityGroups groups)
-        {
-            m_Required[control] = groups;
-        }
+        public void SetSecurityGroupsRequired(System.Windows.Forms.Control control, SecurityGroups groups) { }
     }
 
     /// <summary>A screen of the project.</summary>
