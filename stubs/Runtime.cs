@@ -75,9 +75,6 @@ namespace Peldevio.ApplicationFramework.Common.Runtime
         public static Peldevio.ApplicationFramework.Common.AuditTrail.IAuditTrailService AuditTrailService { get; set; }
 
 
-        /// <summary>The controller side of the link, once Go has started it.</summary>
-        public static Peldevio.ApplicationFramework.Tools.OpcClient.ControllerStandIn Controller { get; private set; }
-
         /// <summary>The window the screens are shown in, once Go has made it.</summary>
         public static Peldevio.ApplicationFramework.Controls.Controls.MainWindow MainWindow { get; private set; }
 
@@ -122,7 +119,7 @@ namespace Peldevio.ApplicationFramework.Common.Runtime
             Core.Api.Service.ServiceContainerCF.AddService<IDateTimeEditService>(new DateTimeEditService());
             foreach (string name in components)
                 GetComponent(name);
-            Controller = new Peldevio.ApplicationFramework.Tools.OpcClient.ControllerStandIn(GetComponent("Tags"), 500);
+            new Peldevio.ApplicationFramework.Tools.OpcClient.ControllerStandIn(GetComponent("Tags"), 500);
             MainWindow = new Peldevio.ApplicationFramework.Controls.Controls.MainWindow(m_ProjectSettings);
             startupScreen().Show();
             System.Windows.Forms.Application.Run(MainWindow);
