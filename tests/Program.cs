@@ -62,6 +62,9 @@ namespace OperatorPanel.Tests
             }
         }
 
+        /// <summary>The program's tags, as Go created them.</summary>
+        public static Tags Tags { get { return Ui(() => Globals.Tags); } }
+
         /// <summary>Runs an action on the program's thread and returns its result.</summary>
         public static T Ui<T>(Func<T> action)
         {

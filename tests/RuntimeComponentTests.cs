@@ -13,12 +13,10 @@ namespace OperatorPanel.Tests
 {
     public class RuntimeComponentTests
     {
-        private static Tags Tags { get { return Program.Ui(() => Globals.Tags); } }
-
         [Fact]
         public void TagsStartAtTheirInitialValueAndHoldValuesOfTheirType()
         {
-            var tags = Tags;
+            var tags = Program.Tags;
             Assert.Equal("1.2.4", Program.Ui(() => (string)tags.AccuFrac_HMI_Firmware_Version.Value));
             Assert.Equal(0, Program.Ui(() => (int)tags.Spare7.Value));
             int changes = 0;
@@ -39,7 +37,7 @@ namespace OperatorPanel.Tests
         [Fact]
         public void TriplexRateIsTheSumOfBothPumpRates()
         {
-            var tags = Tags;
+            var tags = Program.Tags;
             Program.Ui(() =>
             {
                 tags.PumpADischargeRate.Value = 3.5;
@@ -51,7 +49,7 @@ namespace OperatorPanel.Tests
         [Fact]
         public void EachNonZeroCommunicationErrorCountsOnce()
         {
-            var tags = Tags;
+            var tags = Program.Tags;
             int before = Program.Ui(() => (int)tags.ComErrorCounter.Value);
             Program.Ui(() =>
             {
@@ -68,7 +66,7 @@ namespace OperatorPanel.Tests
         [InlineData("cid", true, false)]
         public void LoginFlagsFollowTheUsersGroups(string user, bool userLoggedIn, bool supervisorLoggedIn)
         {
-            var tags = Tags;
+            var tags = Program.Tags;
             Program.Ui(() =>
             {
                 var users = Globals.Security.Users;
@@ -87,7 +85,7 @@ namespace OperatorPanel.Tests
         [Fact]
         public void DeviationMonitorGivesThePercentDeviationCappedAtTenAndZeroWithoutTarget()
         {
-            var tags = Tags;
+            var tags = Program.Tags;
             Program.Ui(() =>
             {
                 tags.RT_MeasuredDensity.Value = 1.85;
@@ -108,7 +106,7 @@ namespace OperatorPanel.Tests
         [Fact]
         public void DensityTrendScrollsOnceFullAndKeepsItsStatistics()
         {
-            var tags = Tags;
+            var tags = Program.Tags;
             var tick = typeof(DensityTrendData).GetMethod("TimerEvent", BindingFlags.NonPublic | BindingFlags.Static);
             Program.Ui(() =>
             {
@@ -131,7 +129,7 @@ namespace OperatorPanel.Tests
         [Fact]
         public void EachOpeningOfTheSplashSetsTheFontSizesOfTheLanguage()
         {
-            var tags = Tags;
+            var tags = Program.Tags;
             Func<int, int[]> open = language => Program.Ui(() =>
             {
                 tags.Lang_CurrentIndex.Value = language;
@@ -147,7 +145,7 @@ namespace OperatorPanel.Tests
         [Fact]
         public void DataLoggerWritesARowOfItsTagsEachSecond()
         {
-            var tags = Tags;
+            var tags = Program.Tags;
             Program.Ui(() =>
             {
                 tags.RT_Chem3Rate.Value = 12.25;
@@ -168,7 +166,7 @@ namespace OperatorPanel.Tests
         [Fact]
         public void SerialRecordCarriesTheTagValuesToTheDevice()
         {
-            var tags = Tags;
+            var tags = Program.Tags;
             Program.Ui(() =>
             {
                 tags.RT_SuctionPressure.Value = 123.456;
@@ -180,7 +178,7 @@ namespace OperatorPanel.Tests
         [Fact]
         public void ControllerValuesComeFromItsFileAndPanelWritesGoToTheOther()
         {
-            var tags = Tags;
+            var tags = Program.Tags;
             File.WriteAllText("controller-values.txt", "RT_BoostPressure=456.5\nRT_ControllerState=3\n");
             Program.WaitForValue(456.5, () => tags.RT_BoostPressure.Value.Double);
             Program.Ui(() => tags.ButtonPressed.SetAnalog(8));

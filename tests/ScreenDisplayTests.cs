@@ -10,8 +10,6 @@ namespace OperatorPanel.Tests
     /// <summary>Screens show the tags they are bound to, and take what the operator types.</summary>
     public class ScreenDisplayTests
     {
-        private static Tags Tags { get { return Program.Ui(() => Globals.Tags); } }
-
         private static bool Shows(object screen, string name)
         {
             return Program.Ui(() => Program.Field<BaseObject>(screen, name).VisibleDynamicsValue);
@@ -20,7 +18,7 @@ namespace OperatorPanel.Tests
         [Fact]
         public void MainScreenShowsTheLiveReadouts()
         {
-            var tags = Tags;
+            var tags = Program.Tags;
             var main = Program.Show<Main_Screen>();
             Program.Ui(() =>
             {
@@ -40,7 +38,7 @@ namespace OperatorPanel.Tests
         [Fact]
         public void BackgroundShowsStateDesignSelectedTabAlarmAndButtonFontSize()
         {
-            var tags = Tags;
+            var tags = Program.Tags;
             var main = Program.Show<Background>();
             Program.Ui(() =>
             {
@@ -76,7 +74,7 @@ namespace OperatorPanel.Tests
         [InlineData(2, "Disabled")]
         public void StatusTextsFollowTheAutoManualGroupByValue(int status, string text)
         {
-            var tags = Tags;
+            var tags = Program.Tags;
             var main = Program.Show<Main_Screen>();
             var chemicals = Program.Show<Chemical_Setup>();
             var diagnostic = Program.Show<Diagnostic>();
@@ -95,7 +93,7 @@ namespace OperatorPanel.Tests
         [Fact]
         public void DiagnosticShowsTheErrorsAndTheValveAndChemicalTables()
         {
-            var tags = Tags;
+            var tags = Program.Tags;
             var diagnostic = Program.Show<Diagnostic>();
             Program.Ui(() =>
             {
@@ -112,7 +110,7 @@ namespace OperatorPanel.Tests
         [Fact]
         public void DesignListShowsTheDensitiesTheCurrentDesignAndTheChangeToHighlight()
         {
-            var tags = Tags;
+            var tags = Program.Tags;
             Program.Ui(() =>
             {
                 tags.Design3Density.Value = 1.65;
@@ -129,7 +127,7 @@ namespace OperatorPanel.Tests
         [Fact]
         public void SetupScreensLabelTheirChannelsAndTakeTypedValuesWithinLimits()
         {
-            var tags = Tags;
+            var tags = Program.Tags;
             var span = Program.Show<AnalogInputSpan>();
             Program.Ui(() => tags.Ain2_Channel.Value = 2);
             Assert.Equal("AIR PRESSURE 2", Program.Shown(span, "m_Text13"));
@@ -161,7 +159,7 @@ namespace OperatorPanel.Tests
         [Fact]
         public void MoreShowsAndTakesTheDryCementValveDelivery()
         {
-            var tags = Tags;
+            var tags = Program.Tags;
             var more = Program.Show<More>();
             Program.Ui(() => tags.RT_CementValveDelivery.Value = 2.5);
             Assert.StartsWith("2.500", Program.Shown(more, "m_AnalogNumeric"));
@@ -173,7 +171,7 @@ namespace OperatorPanel.Tests
         [Fact]
         public void FontSizeTagsSetTheFontOfTheirControls()
         {
-            var tags = Tags;
+            var tags = Program.Tags;
             var hardware = Program.Show<HardwareInputsOutputs>();
             var diagnostic = Program.Show<Diagnostic>();
             Program.Ui(() =>
@@ -189,7 +187,7 @@ namespace OperatorPanel.Tests
         [Fact]
         public void IntervalsGiveTheValueOfTheIntervalThatHoldsTheValueElseTheDefault()
         {
-            var tags = Tags;
+            var tags = Program.Tags;
             var main = Program.Show<Main_Screen>();
             var output = Program.Show<AnalogOutput>();
             Color green = Color.FromArgb(0, 242, 10);
@@ -210,7 +208,7 @@ namespace OperatorPanel.Tests
         [Fact]
         public void EntriesAreWrittenBackOnPropertyChangeAndOnValidationButNotWithNever()
         {
-            var tags = Tags;
+            var tags = Program.Tags;
             var chemical = Program.Show<ChemicalSetup>();
             Program.Type(chemical, "m_AnalogNumeric2", "1.2");
             Assert.Equal(1.2, Program.Ui(() => tags.ChemSetup_BulkDensity.Value.Double), 6);

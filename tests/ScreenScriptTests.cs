@@ -9,8 +9,6 @@ namespace OperatorPanel.Tests
     /// <summary>The handlers of the job commands, the screen history, Main_Screen, the calculator, the design list and the setup screens.</summary>
     public class ScreenScriptTests
     {
-        private static Tags Tags { get { return Program.Ui(() => Globals.Tags); } }
-
         private static string[] ControllerWrites()
         {
             return File.ReadAllLines("controller-writes.txt");
@@ -43,7 +41,7 @@ namespace OperatorPanel.Tests
         [Fact]
         public void MainScreenTogglesTheValvesAndSizesTheTrend()
         {
-            var tags = Tags;
+            var tags = Program.Tags;
             var main = Program.Show<Main_Screen>();
             Assert.Equal(1, Program.Ui(() => (int)tags.Global_CurrentScreen.Value));
             Program.Ui(() => { tags.RT_CementValveStatus.Value = 0; tags.RT_WaterValveStatus.Value = 2; });
@@ -62,7 +60,7 @@ namespace OperatorPanel.Tests
         [InlineData("m_TargetDensityDownButton", 0.15, 0.1)]
         public void TargetDensityArrowsStepWithinRange(string button, double before, double after)
         {
-            var tags = Tags;
+            var tags = Program.Tags;
             var main = Program.Show<Main_Screen>();
             Program.Ui(() => tags.RT_TargetDensity.Value = before);
             Program.Click(main, button);
@@ -76,7 +74,7 @@ namespace OperatorPanel.Tests
         [InlineData("m_TargetLevelDownButton", 0, 0)]
         public void TargetLevelArrowsStepWithinRange(string button, int before, int after)
         {
-            var tags = Tags;
+            var tags = Program.Tags;
             var main = Program.Show<Main_Screen>();
             Program.Ui(() => tags.RT_TargetMixTankLevel.Value = before);
             Program.Click(main, button);
@@ -106,7 +104,7 @@ namespace OperatorPanel.Tests
         [Fact]
         public void CalculatorWorksOutWhatIsKeyedIn()
         {
-            var tags = Tags;
+            var tags = Program.Tags;
             var calculator = OpenCalculator();
             Program.Ui(() => tags.Calc_Timer.Value = 0);
             Assert.Equal("12.5", Press(calculator, "1", "2", "Decimal", "5", "Decimal"));
@@ -153,7 +151,7 @@ namespace OperatorPanel.Tests
         [Fact]
         public void DesignListPicksEditsAndCommitsADesign()
         {
-            var tags = Tags;
+            var tags = Program.Tags;
             Program.Ui(() => tags.Job_ActiveDesignIndex.Value = 2);
             var main = Program.Show<Main_Screen>();
             Program.Click(main, "m_btnList");
@@ -186,7 +184,7 @@ namespace OperatorPanel.Tests
         [InlineData(6, 3)]
         public void JobSetupOpensOnTheDesignToEdit(int editIndex, int expected)
         {
-            var tags = Tags;
+            var tags = Program.Tags;
             Program.Ui(() => { tags.Job_EditDesignIndex.Value = editIndex; tags.Job_TentativeDesignIndex.Value = 3; });
             Program.Show<Job_Setup>();
             Assert.Equal(expected, Program.Ui(() => (int)tags.Job_EditDesignIndex.Value));
@@ -201,7 +199,7 @@ namespace OperatorPanel.Tests
         [InlineData("m_btnPrev", 4, 3)]
         public void JobSetupDesignArrowsWrapWithinOneToTen(string button, int before, int after)
         {
-            var tags = Tags;
+            var tags = Program.Tags;
             var job = Program.Show<Job_Setup>();
             Program.Ui(() => tags.Job_EditDesignIndex.Value = before);
             Program.Click(job, button);
@@ -212,7 +210,7 @@ namespace OperatorPanel.Tests
         [Fact]
         public void JobSetupCopiesTheDesignToTheNextAndHoldsItsButtonOff()
         {
-            var tags = Tags;
+            var tags = Program.Tags;
             var job = Program.Show<Job_Setup>();
             Program.Ui(() =>
             {
@@ -235,7 +233,7 @@ namespace OperatorPanel.Tests
         [Fact]
         public void ChemicalSetupScreenNamesTogglesResetsAndSwitchesLoading()
         {
-            var tags = Tags;
+            var tags = Program.Tags;
             Program.Ui(() => { tags.RT_Chem2Name.Value = ""; tags.RT_Chem3Name.Value = "Silica"; tags.RT_Chem2Status.Value = 1; });
             var chemicals = Program.Show<Chemical_Setup>();
             Assert.Equal("Chemical 2", Program.Ui(() => (string)tags.RT_Chem2Name.Value));
@@ -260,7 +258,7 @@ namespace OperatorPanel.Tests
         [InlineData("m_btnPrevious", 3, 2, "LIQUID")]
         public void ChemicalSetupChannelArrowsWrapAndNameTheType(string button, int before, int after, string type)
         {
-            var tags = Tags;
+            var tags = Program.Tags;
             var setup = Program.Show<ChemicalSetup>();
             Program.Ui(() => tags.ChemSetup_Channel.Value = before);
             Program.Click(setup, button);

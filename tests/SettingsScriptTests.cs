@@ -13,8 +13,6 @@ namespace OperatorPanel.Tests
     /// <summary>The handlers of More, the audit trail, users, logout, backup, the clock, Diagnostic and the calibration screens.</summary>
     public class SettingsScriptTests
     {
-        private static Tags Tags { get { return Program.Ui(() => Globals.Tags); } }
-
         private static object Scalar(string database, string sql)
         {
             using (var connection = new SqliteConnection("Data Source=" + Path.GetFullPath(database)))
@@ -44,7 +42,7 @@ namespace OperatorPanel.Tests
         [Fact]
         public void MoreSetsTheDeliveryModeAndOpensItsScreensFromEachTarget()
         {
-            var tags = Tags;
+            var tags = Program.Tags;
             Program.Ui(() => tags.RT_CementValveDeliveryStatus.Value = 1);
             var more = Program.Show<More>();
             Assert.Equal(6, Program.Ui(() => (int)tags.Global_CurrentScreen.Value));
@@ -100,7 +98,7 @@ namespace OperatorPanel.Tests
         [Fact]
         public void LogoutIsAuditedClearsBothLoginFlagsAndShowsMainScreen()
         {
-            var tags = Tags;
+            var tags = Program.Tags;
             Program.Ui(() =>
             {
                 if (!Globals.Security.Users.Any(user => user.Username == "eve"))
@@ -150,7 +148,7 @@ namespace OperatorPanel.Tests
         [InlineData(10, "> 10 %")]
         public void DiagnosticReadoutsMarkErrorsOfTenOrMore(double error, string shown)
         {
-            var tags = Tags;
+            var tags = Program.Tags;
             var diagnostic = Program.Show<Diagnostic>();
             Assert.Equal(4, Program.Ui(() => (int)tags.Global_CurrentScreen.Value));
             Program.Ui(() =>
@@ -250,7 +248,7 @@ namespace OperatorPanel.Tests
         [Fact]
         public void DigitalInputOpensOnAValidChannel()
         {
-            var tags = Tags;
+            var tags = Program.Tags;
             Program.Ui(() => tags.Din_Channel.Value = 7);
             Program.Show<DigitalInput>();
             Assert.Equal(1, Program.Ui(() => (int)tags.Din_Channel.Value));
@@ -263,7 +261,7 @@ namespace OperatorPanel.Tests
         [Fact]
         public void AnalogInputSpanTogglesTheSensorTypeAndShowsTheCoefficientsOfItsChannel()
         {
-            var tags = Tags;
+            var tags = Program.Tags;
             var span = Program.Show<AnalogInputSpan>();
             Program.Ui(() => { tags.Ain2_SensorType.Value = 0; tags.Ain2_Channel.Value = 12; tags.Ain_Channel.Value = 1; });
             Program.Touch(span, "m_txtSensorType");
@@ -281,7 +279,7 @@ namespace OperatorPanel.Tests
         [InlineData(0, 7)]
         public void FrequencyAutoScaleSetsTheKFactorUnlessTheCurrentValueIsZero(double currentValue, double kfactor)
         {
-            var tags = Tags;
+            var tags = Program.Tags;
             var frequency = Program.Show<FrequencyInput>();
             Program.Ui(() => { tags.Fin_Kfactor.Value = 7; tags.Fin_CurrentHz_Hidden.Value = 50; tags.Fin_CurrentValue.Value = currentValue; });
             Program.Touch(frequency, "m_txtAutoScale");
