@@ -143,8 +143,30 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             Invalidate();
         }
 
+        internal SecurityGroups SecurityGroupsRequired { get; set; }
+
+        /// <summary>
+        /// A press on a secured control goes on only while the logged-in user is in its group;
+        /// otherwise the sign-in stand-in opens its login dialog.
+        /// </summary>
+        private bool PressAllowed()
+        {
+            if (SecurityGroupsRequired == SecurityGroups.None || Peldevio.ApplicationFramework.Tools.Security.SecurityManager.IsCurrentUserIn(SecurityGroupsRequired))
+                return true;
+            Peldevio.ApplicationFramework.Tools.Security.SecurityManager.ShowLoginDialog();
+            return false;
+        }
+
+        protected override void OnClick(EventArgs e)
+        {
+            if (PressAllowed())
+                base.OnClick(e);
+        }
+
         protected override void OnMouseUp(System.Windows.Forms.MouseEventArgs e)
         {
+            if (!PressAllowed())
+                return;
             base.OnMouseUp(e);
             MouseUp?.Invoke(this, e);
             // Mono takes a quick second press as a double click and raises no Click for it; on a
@@ -155,6 +177,8 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
 
         protected override void OnMouseDown(System.Windows.Forms.MouseEventArgs e)
         {
+            if (!PressAllowed())
+                return;
             base.OnMouseDown(e);
             MouseDown?.Invoke(this, e);
         }
@@ -573,9 +597,10 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         }
     }
 
-    /// <summary>A level between its minimum and maximum.</summary>
+    /// <summary>A level meter: its Background fills the indicator, which the value fills from below; around it the meter is transparent.</summary>
     public class LinearMeterCF : BaseObject
     {
+        public new BrushCF Background { get; set; }
         public double FontSizePixels { get; set; }
         public new BrushCF Foreground { get; set; }
         public BrushCF IndicatorColor { get; set; }
@@ -613,6 +638,9 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             var level = Orientation == OrientationCF.Vertical
                 ? RectangleF.FromLTRB(area.Left, area.Bottom - (float)(area.Height * Level), area.Right, area.Bottom)
                 : RectangleF.FromLTRB(area.Left, area.Top, area.Left + (float)(area.Width * Level), area.Bottom);
+            if (Background != null)
+                using (var empty = new SolidBrush(Background.SolidColor))
+                    graphics.FillRectangle(empty, area);
             using (var fill = new SolidBrush(IndicatorColor == null ? Color.Black : IndicatorColor.SolidColor))
                 graphics.FillRectangle(fill, level);
             using (var pen = new Pen(Foreground == null ? Color.White : Foreground.SolidColor))

@@ -158,6 +158,11 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
             if (s_SystemItems.TryGetValue(name, out item))
                 item.Value = value;
         }
+
+        internal static VariantValue GetSystemValue(string name)
+        {
+            return s_SystemItems[name].Value;
+        }
     }
 
     /// <summary>A tag with its initial value.</summary>

@@ -183,10 +183,13 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         }
     }
 
-    /// <summary>Takes the security groups a control requires; the plain sign-in stand-in enforces none.</summary>
+    /// <summary>Records on a control the security group that a press on it requires.</summary>
     public class SecurityExtender
     {
-        public void SetSecurityGroupsRequired(System.Windows.Forms.Control control, SecurityGroups groups) { }
+        public void SetSecurityGroupsRequired(System.Windows.Forms.Control control, SecurityGroups groups)
+        {
+            ((BaseObject)control).SecurityGroupsRequired = groups;
+        }
     }
 
     /// <summary>A screen of the project.</summary>

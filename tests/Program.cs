@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using Peldevio.ApplicationFramework.Common.Runtime;
@@ -137,6 +138,26 @@ namespace OperatorPanel.Tests
                 Raise(control, "OnMouseDown", args);
                 Raise(control, "OnMouseUp", args);
                 Raise(control, "OnClick", EventArgs.Empty);
+            });
+        }
+
+        /// <summary>
+        /// Writes users.txt, logs out, and presses User Accounts on More, which asks for a login; then
+        /// enters the name in the login dialog and presses Enter. Returns whether that closed the dialog.
+        /// </summary>
+        public static bool LogIn(string user)
+        {
+            System.IO.File.WriteAllText("users.txt", "ann=Operator,Maintenance,Supervisors\nbob=Administrators\ncid=Operator\n");
+            Ui(() => Globals.Security.Logout());
+            Click(Show<More>(), "m_btnUsers");
+            return Ui(() =>
+            {
+                var dialog = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Single(form => form.Text == "Login" && form.Visible);
+                dialog.ActiveControl.Text = user;
+                ((System.Windows.Forms.Button)dialog.AcceptButton).PerformClick();
+                bool closed = !dialog.Visible;
+                dialog.Close();
+                return closed;
             });
         }
 

@@ -6,7 +6,6 @@ using Mono.Data.Sqlite;
 using Peldevio.ApplicationFramework.Generated;
 using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Tools.OpcClient;
-using Peldevio.ApplicationFramework.Tools.Security;
 using Xunit;
 
 namespace OperatorPanel.Tests
@@ -64,18 +63,11 @@ namespace OperatorPanel.Tests
         [InlineData("ann", true, true)]
         [InlineData("bob", true, true)]
         [InlineData("cid", true, false)]
+        [InlineData("zed", false, false)]
         public void LoginFlagsFollowTheUsersGroups(string user, bool userLoggedIn, bool supervisorLoggedIn)
         {
             var tags = Program.Tags;
-            Program.Ui(() =>
-            {
-                var users = Globals.Security.Users;
-                foreach (var known in new[] { new SecurityUser("ann", "Operators", "Supervisors"), new SecurityUser("bob", "Administrators"), new SecurityUser("cid", "Operators") })
-                    if (!users.Any(u => u.Username == known.Username))
-                        users.Add(known);
-                Globals.Security.Logout();
-                SystemDataItem.SetSystemValue("SystemTagCurrentUser", user);
-            });
+            Assert.Equal(userLoggedIn, Program.LogIn(user));
             Assert.Equal(userLoggedIn, Program.Ui(() => (bool)tags.Global_UserLoggedIn.Value));
             Assert.Equal(supervisorLoggedIn, Program.Ui(() => (bool)tags.Global_SupervisorLoggedIn.Value));
             Program.Ui(() => Globals.Security.Logout());

@@ -5,7 +5,6 @@ using Mono.Data.Sqlite;
 using Peldevio.ApplicationFramework.Controls.Controls;
 using Peldevio.ApplicationFramework.Generated;
 using Peldevio.ApplicationFramework.Tools.OpcClient;
-using Peldevio.ApplicationFramework.Tools.Security;
 using Xunit;
 
 namespace OperatorPanel.Tests
@@ -43,6 +42,7 @@ namespace OperatorPanel.Tests
         public void MoreSetsTheDeliveryModeAndOpensItsScreensFromEachTarget()
         {
             var tags = Program.Tags;
+            Program.LogIn("ann");
             Program.Ui(() => tags.RT_CementValveDeliveryStatus.Value = 1);
             var more = Program.Show<More>();
             Assert.Equal(6, Program.Ui(() => (int)tags.Global_CurrentScreen.Value));
@@ -73,17 +73,14 @@ namespace OperatorPanel.Tests
         [Fact]
         public void UsersDialogIsAuditedAndListsTheUsers()
         {
-            Program.Ui(() =>
-            {
-                if (!Globals.Security.Users.Any(user => user.Username == "dee"))
-                    Globals.Security.Users.Add(new SecurityUser("dee", "Operators"));
-            });
+            Assert.True(Program.LogIn("ann"));
+            Assert.False(DialogShown("Users"));
             var more = Program.Show<More>();
             Program.Click(more, "m_btnUsers");
             Assert.EndsWith("|m_btnUsers|Click|Show Users Dialog", LastAudit());
-            Assert.True(Program.Ui(() => System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>()
-                .Any(form => form.Text == "Users" && ((System.Windows.Forms.ListBox)form.Controls[0]).Items.Cast<string>().Any(item => item.StartsWith("dee")))));
-            Program.Ui(() => Globals.Main_Screen.Show());
+            var users = Program.Ui(() => System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Single(form => form.Text == "Users"));
+            Assert.Equal(new[] { "ann (Operator, Maintenance, Supervisors)", "bob (Administrators)", "cid (Operator)" }, Program.Ui(() => ((System.Windows.Forms.ListBox)users.Controls[0]).Items.Cast<string>().ToArray()));
+            Program.Ui(() => { users.Close(); Globals.Main_Screen.Show(); });
         }
 
         [Fact]
@@ -99,12 +96,7 @@ namespace OperatorPanel.Tests
         public void LogoutIsAuditedClearsBothLoginFlagsAndShowsMainScreen()
         {
             var tags = Program.Tags;
-            Program.Ui(() =>
-            {
-                if (!Globals.Security.Users.Any(user => user.Username == "eve"))
-                    Globals.Security.Users.Add(new SecurityUser("eve", "Supervisors"));
-                SystemDataItem.SetSystemValue("SystemTagCurrentUser", "eve");
-            });
+            Assert.True(Program.LogIn("ann"));
             var more = Program.Show<More>();
             Assert.True(Program.Ui(() => Program.Field<Button>(more, "m_btnLogout").VisibleDynamicsValue));
             Program.Click(more, "m_btnLogout");
