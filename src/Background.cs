@@ -528,7 +528,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			string SPowerStateName = "reboot";
 			// Both numeric arguments are 0, which leaves the named state as the only input to the
 			// request.
-			CESetSystemPowerState(SPowerStateName.ToCharArray(), 0, 0);
+			CESetSystemPowerState((SPowerStateName + "\0").ToCharArray(), 0, 0);
 		}
 		
 		/// <summary>
