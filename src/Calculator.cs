@@ -1859,6 +1859,9 @@ namespace Peldevio.ApplicationFramework.Generated
             // worked left to right with no precedence. For example, 2 + 3 * 4 = gives 20, because
             // + folds 2 and 3 into 5 before * is stored.
             btnEquals_Click(sender, e);
+            if (error) {
+                return;
+            }
             // The stack is read back from the display, which btnEquals_Click has just set to the
             // rounded result. The next operand therefore starts from the value the operator sees
             // on screen.
@@ -1877,6 +1880,9 @@ namespace Peldevio.ApplicationFramework.Generated
             }
             
             btnEquals_Click(sender, e);
+            if (error) {
+                return;
+            }
             stack = GetDisplayValue();
             lastOp = Operator.Subtract;
             clearDisplay = true;
@@ -1891,6 +1897,9 @@ namespace Peldevio.ApplicationFramework.Generated
             }
             
             btnEquals_Click(sender, e);
+            if (error) {
+                return;
+            }
             stack = GetDisplayValue();
             lastOp = Operator.Add;
             clearDisplay = true;
@@ -1905,6 +1914,9 @@ namespace Peldevio.ApplicationFramework.Generated
             }
             
             btnEquals_Click(sender, e);
+            if (error) {
+                return;
+            }
             stack = GetDisplayValue();
             lastOp = Operator.Divide;
             clearDisplay = true;
@@ -1919,6 +1931,9 @@ namespace Peldevio.ApplicationFramework.Generated
             }
             
             btnEquals_Click(sender, e);
+            if (error) {
+                return;
+            }
             stack = GetDisplayValue();
             lastOp = Operator.Exponeniate;
             clearDisplay = true;
@@ -2010,7 +2025,7 @@ namespace Peldevio.ApplicationFramework.Generated
             
             // Removing the last remaining character leaves "0", the value the digit handler treats
             // as an empty entry.
-            if (displayValue.Length == 0) {
+            if (displayValue.Length == 0 || displayValue == "-") {
                 displayValue = "0";
             }
             
@@ -2060,7 +2075,13 @@ namespace Peldevio.ApplicationFramework.Generated
                 case Operator.Exponeniate:
                     // Exponentiation goes through double and back to decimal, so results carry
                     // double precision. For example, 2 xⁿ 10 = gives 1024.
-                    stack = (decimal) System.Math.Pow((double)stack, (double)displayValue);
+                    try {
+                        stack = (decimal) System.Math.Pow((double)stack, (double)displayValue);
+                    } catch (System.OverflowException) {
+                        SetDisplayValue("error");
+                        error = true;
+                        return;
+                    }
                     SetDisplayValue(stack);
                     break;
             }

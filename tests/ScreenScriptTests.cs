@@ -111,6 +111,7 @@ namespace OperatorPanel.Tests
             Assert.Equal(80, Program.Ui(() => (int)tags.Calc_Timer.Value));
             Assert.Equal("-12.5", Press(calculator, "Sign"));
             Assert.Equal("-12", Press(calculator, "Backspace", "Backspace"));
+            Assert.Equal("0", Press(calculator, "Backspace", "Backspace", "Add"));
             Assert.Equal("20", Press(calculator, "C", "2", "Add", "3", "Multiply", "4", "Equals"));
             Assert.Equal("1024", Press(calculator, "2", "Exponent", "1", "0", "Equals"));
             Assert.Equal("9", Press(calculator, "3", "Square"));
@@ -136,6 +137,8 @@ namespace OperatorPanel.Tests
 
         [Theory]
         [InlineData("error", new[] { "5", "Divide", "0", "Equals" })]
+        [InlineData("error", new[] { "5", "Divide", "0", "Add" })]
+        [InlineData("error", new[] { "1", "0", "Exponent", "1", "0", "0", "Equals" })]
         [InlineData("error", new[] { "4", "Sign", "SquareRoot" })]
         [InlineData("error", new[] { "0", "Reciprocal" })]
         [InlineData("Overflow Error ", new[] { "9", "9", "9", "9", "9", "9", "9", "9", "9", "9", "9", "9", "Multiply", "1", "0", "Equals" })]
