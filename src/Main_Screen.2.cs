@@ -90,7 +90,7 @@ namespace Peldevio.ApplicationFramework.Generated {
             this.m_Pump1Pressure.MaxValue = 3;
             this.m_Pump1Pressure.MinValue = 0.5;
             this.m_Pump1Pressure.Name = "m_Pump1Pressure";
-            this.m_Pump1Pressure.NumberOfDecimals = 0;
+            this.m_Pump1Pressure.NumberOfDecimals = 2;
             this.m_Pump1Pressure.ReadOnly = true;
             this.m_Pump1Pressure.ScreenOwnerName = "Main_Screen";
             this.m_Pump1Pressure.TextHorizontalAlignment = "Right";
