@@ -280,7 +280,7 @@ namespace Peldevio.ApplicationFramework.Generated
 		/// <summary>
 		/// Security groups are assigned after layout resumes. Operator covers language, system
 		/// setup, network and export data. Maintenance covers the audit trail and user accounts
-		/// controls. Text1 and ExportButton carry no group.
+		/// controls. Text1 and ExportButton require Operator.
 		/// </summary>
 		private void InitializeComponent()
 		{
@@ -1166,6 +1166,8 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.SecurityExtender.SetSecurityGroupsRequired(this.m_Text9, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
 			this.SecurityExtender.SetSecurityGroupsRequired(this.m_btnUsers, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Maintenance);
 			this.SecurityExtender.SetSecurityGroupsRequired(this.m_Button8, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Operator);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_ExportButton, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Operator);
+			this.SecurityExtender.SetSecurityGroupsRequired(this.m_Text1, Peldevio.ApplicationFramework.Interfaces.SecurityGroups.Operator);
 		}
 
 		/// <summary>

@@ -109,7 +109,14 @@ namespace OperatorPanel.Tests
         [Fact]
         public void BackupIsAuditedAndCopiesTheDatabaseBesideIt()
         {
+            Program.Ui(() => Globals.Security.Logout());
             var more = Program.Show<More>();
+            var loggedOut = Directory.GetFiles(".", "Database_*.db").Length;
+            Program.Click(more, "m_ExportButton");
+            Program.Touch(more, "m_Text1");
+            Assert.Equal(loggedOut, Directory.GetFiles(".", "Database_*.db").Length);
+            Assert.True(Program.LogIn("cid"));
+            more = Program.Show<More>();
             foreach (var press in new[] { "click", "touch" })
             {
                 var before = Directory.GetFiles(".", "Database_*.db").Length;
