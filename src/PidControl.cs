@@ -677,7 +677,7 @@ namespace Peldevio.ApplicationFramework.Generated {
             this.m_Group.Name = "m_Group";
             this.m_Group.ParentGroup = null;
             this.m_Group.ScreenOwnerName = "PidControl";
-            this.m_Group.Top = 620;
+            this.m_Group.Top = 187;
             this.m_Group.VisibleDynamicsValue = true;
             this.m_Group.Width = 261;
             // 
