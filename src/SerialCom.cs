@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO.Ports;
 using System.Windows.Forms;
 
@@ -52,42 +53,42 @@ namespace Peldevio.ApplicationFramework.Generated
 
 
             string output = DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss") + ","
-                            + Globals.Tags.PumpADischargeRate.Value.Double.ToString("F2") + ","
-                            + Globals.Tags.PumpBDischargeRate.Value.Double.ToString("F2") + ","
-                            + Globals.Tags.RT_SlurryRate.Value.Double.ToString("F2") + ","
-                            + Globals.Tags.RT_SlurryTotal.Value.Double.ToString("F3") + ","
-                            + Globals.Tags.PumpADischargePressure.Value.Double.ToString("F0") + ","
-                            + Globals.Tags.PumpBDischargePressure.Value.Double.ToString("F0") + ","
-                            + Globals.Tags.RT_DischargePressure.Value.Double.ToString("F2") + ","
+                            + Globals.Tags.PumpADischargeRate.Value.Double.ToString("F2", CultureInfo.InvariantCulture) + ","
+                            + Globals.Tags.PumpBDischargeRate.Value.Double.ToString("F2", CultureInfo.InvariantCulture) + ","
+                            + Globals.Tags.RT_SlurryRate.Value.Double.ToString("F2", CultureInfo.InvariantCulture) + ","
+                            + Globals.Tags.RT_SlurryTotal.Value.Double.ToString("F3", CultureInfo.InvariantCulture) + ","
+                            + Globals.Tags.PumpADischargePressure.Value.Double.ToString("F0", CultureInfo.InvariantCulture) + ","
+                            + Globals.Tags.PumpBDischargePressure.Value.Double.ToString("F0", CultureInfo.InvariantCulture) + ","
+                            + Globals.Tags.RT_DischargePressure.Value.Double.ToString("F2", CultureInfo.InvariantCulture) + ","
 
-                            + Globals.Tags.RT_SuctionRate.Value.Double.ToString("F2") + ","
+                            + Globals.Tags.RT_SuctionRate.Value.Double.ToString("F2", CultureInfo.InvariantCulture) + ","
 
-                            + Globals.Tags.RT_SuctionPressure.Value.Double.ToString("F2") + ","
-                            + Globals.Tags.RT_TargetDensity.Value.Double.ToString("F3") + ","
-                            + Globals.Tags.RT_MeasuredDensity.Value.Double.ToString("F3") + ","
-                            + Globals.Tags.RT_DryCementRate.Value.Double.ToString("F2") + ","
-                            + Globals.Tags.RT_BaseFluidSG.Value.Double.ToString("F3") + ","
-                            + Globals.Tags.RT_MixTankLevel.Value.Double.ToString("F1") + ","
+                            + Globals.Tags.RT_SuctionPressure.Value.Double.ToString("F2", CultureInfo.InvariantCulture) + ","
+                            + Globals.Tags.RT_TargetDensity.Value.Double.ToString("F3", CultureInfo.InvariantCulture) + ","
+                            + Globals.Tags.RT_MeasuredDensity.Value.Double.ToString("F3", CultureInfo.InvariantCulture) + ","
+                            + Globals.Tags.RT_DryCementRate.Value.Double.ToString("F2", CultureInfo.InvariantCulture) + ","
+                            + Globals.Tags.RT_BaseFluidSG.Value.Double.ToString("F3", CultureInfo.InvariantCulture) + ","
+                            + Globals.Tags.RT_MixTankLevel.Value.Double.ToString("F1", CultureInfo.InvariantCulture) + ","
 
-                            + Globals.Tags.RT_Chem1Rate.Value.Double.ToString("F2") + ","
-                            + Globals.Tags.RT_Chem1Total.Value.Double.ToString("F3") + ","
-                            + Globals.Tags.RT_Chem1PPT.Value.Double.ToString("F3") + ","
+                            + Globals.Tags.RT_Chem1Rate.Value.Double.ToString("F2", CultureInfo.InvariantCulture) + ","
+                            + Globals.Tags.RT_Chem1Total.Value.Double.ToString("F3", CultureInfo.InvariantCulture) + ","
+                            + Globals.Tags.RT_Chem1PPT.Value.Double.ToString("F3", CultureInfo.InvariantCulture) + ","
 
-                            + Globals.Tags.RT_Chem2Rate.Value.Double.ToString("F2") + ","
-                            + Globals.Tags.RT_Chem2Total.Value.Double.ToString("F3") + ","
-                            + Globals.Tags.RT_Chem2PPT.Value.Double.ToString("F3") + ","
+                            + Globals.Tags.RT_Chem2Rate.Value.Double.ToString("F2", CultureInfo.InvariantCulture) + ","
+                            + Globals.Tags.RT_Chem2Total.Value.Double.ToString("F3", CultureInfo.InvariantCulture) + ","
+                            + Globals.Tags.RT_Chem2PPT.Value.Double.ToString("F3", CultureInfo.InvariantCulture) + ","
 
-                            + Globals.Tags.RT_Chem3Rate.Value.Double.ToString("F2") + ","
-                            + Globals.Tags.RT_Chem3Total.Value.Double.ToString("F3") + ","
-                            + Globals.Tags.RT_Chem3PPT.Value.Double.ToString("F3") + ","
+                            + Globals.Tags.RT_Chem3Rate.Value.Double.ToString("F2", CultureInfo.InvariantCulture) + ","
+                            + Globals.Tags.RT_Chem3Total.Value.Double.ToString("F3", CultureInfo.InvariantCulture) + ","
+                            + Globals.Tags.RT_Chem3PPT.Value.Double.ToString("F3", CultureInfo.InvariantCulture) + ","
 
-                            + Globals.Tags.RT_Chem4Rate.Value.Double.ToString("F2") + ","
-                            + Globals.Tags.RT_Chem4Total.Value.Double.ToString("F3") + ","
-                            + Globals.Tags.RT_Chem4PPT.Value.Double.ToString("F3") + ","
+                            + Globals.Tags.RT_Chem4Rate.Value.Double.ToString("F2", CultureInfo.InvariantCulture) + ","
+                            + Globals.Tags.RT_Chem4Total.Value.Double.ToString("F3", CultureInfo.InvariantCulture) + ","
+                            + Globals.Tags.RT_Chem4PPT.Value.Double.ToString("F3", CultureInfo.InvariantCulture) + ","
 
-                            + Globals.Tags.RT_Chem5Rate.Value.Double.ToString("F2") + ","
-                            + Globals.Tags.RT_Chem5Total.Value.Double.ToString("F3") + ","
-                            + Globals.Tags.RT_Chem5PPT.Value.Double.ToString("F3") + ","
+                            + Globals.Tags.RT_Chem5Rate.Value.Double.ToString("F2", CultureInfo.InvariantCulture) + ","
+                            + Globals.Tags.RT_Chem5Total.Value.Double.ToString("F3", CultureInfo.InvariantCulture) + ","
+                            + Globals.Tags.RT_Chem5PPT.Value.Double.ToString("F3", CultureInfo.InvariantCulture) + ","
                 ;
 
 

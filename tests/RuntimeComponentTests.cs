@@ -159,12 +159,22 @@ namespace OperatorPanel.Tests
         public void SerialRecordCarriesTheTagValuesToTheDevice()
         {
             var tags = Program.Tags;
+            int sent = File.Exists("COM2.log") ? File.ReadAllLines("COM2.log").Length : 0;
             Program.Ui(() =>
             {
                 tags.RT_SuctionPressure.Value = 123.456;
                 tags.RT_Chem5PPT.Value = 0.5;
+                // A record sent under a culture with a decimal comma still uses points, so no field splits.
+                var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+                var serialCom = typeof(SerialComScript).GetField("m_SerialCom", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Globals.SerialComScript);
+                typeof(SerialCom).GetMethod("ComTimerEventProcessor", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(serialCom, new object[] { null, EventArgs.Empty });
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
             });
-            Program.WaitFor(() => File.Exists("COM2.log") && File.ReadAllLines("COM2.log").Any(line => line.Contains(",123.46,") && line.EndsWith(",0.500,")));
+            string[] records = null;
+            Program.WaitFor(() => File.Exists("COM2.log") && (records = File.ReadAllLines("COM2.log").Skip(sent).SkipWhile(line => !line.Contains("123")).ToArray()).Length > 1);
+            Assert.Contains(",123.46,", records[0]);
+            Assert.EndsWith(",0.500,", records[0]);
         }
 
         [Fact]
