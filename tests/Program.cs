@@ -142,13 +142,15 @@ namespace OperatorPanel.Tests
         }
 
         /// <summary>
-        /// Writes users.txt, logs out, and presses User Accounts on More, which asks for a login; then
-        /// enters the name in the login dialog and presses Enter. Returns whether that closed the dialog.
+        /// Writes users.txt, logs out unless told not to, and presses User Accounts on More, which asks a user
+        /// without Maintenance to log in; then enters the name in the login dialog and presses Enter.
+        /// Returns whether that closed the dialog.
         /// </summary>
-        public static bool LogIn(string user)
+        public static bool LogIn(string user, bool logOutFirst = true)
         {
             System.IO.File.WriteAllText("users.txt", "ann=Operator,Maintenance,Supervisors\nbob=Administrators\ncid=Operator\n");
-            Ui(() => Globals.Security.Logout());
+            if (logOutFirst)
+                Ui(() => Globals.Security.Logout());
             Click(Show<More>(), "m_btnUsers");
             return Ui(() =>
             {

@@ -75,6 +75,17 @@ namespace OperatorPanel.Tests
         }
 
         [Fact]
+        public void AnOperatorTakingOverFromASupervisorIsNoSupervisor()
+        {
+            var tags = Program.Tags;
+            Assert.True(Program.LogIn("bob"));
+            Assert.True(Program.LogIn("cid", logOutFirst: false));
+            Assert.True(Program.Ui(() => (bool)tags.Global_UserLoggedIn.Value));
+            Assert.False(Program.Ui(() => (bool)tags.Global_SupervisorLoggedIn.Value));
+            Program.Ui(() => Globals.Security.Logout());
+        }
+
+        [Fact]
         public void DeviationMonitorGivesThePercentDeviationCappedAtTenAndZeroWithoutTarget()
         {
             var tags = Program.Tags;
