@@ -9,7 +9,7 @@ namespace Peldevio.ApplicationFramework.Generated
         }
 
         /// <summary>
-        /// Subscribes the value-change handlers of Tags.3.cs to the tags they follow.
+        /// Subscribes the value-change handlers of Tags.ValueChanges.cs to the tags they follow.
         /// </summary>
         private void InitializeObjects()
         {
