@@ -26,7 +26,7 @@ namespace Peldevio.ApplicationFramework.Generated
         /// </summary>
         private void Main_Screen_Opened(object sender, EventArgs e)
         {
-            ((DataItemBase)(Globals.Tags.Global_CurrentScreen)).Value = ((Peldevio.ApplicationFramework.Interfaces.VariantValue)(1));
+            Globals.Tags.Global_CurrentScreen.Value = 1;
             if ((firstTime == true))
             {
                 firstTime = false;
@@ -35,7 +35,7 @@ namespace Peldevio.ApplicationFramework.Generated
                 Globals.Tags.DensityTrendSize.ValueChange += new Peldevio.ApplicationFramework.Interfaces.Events.ValueChangedEventHandler(this.TrendSizeValueChanged);
                 // Applies the current setting right away, because the handler only fires on later
                 // changes.
-                Chart.Series[0].Size = new System.Nullable<int>((int)(((DataItemBase)(Globals.Tags.DensityTrendSize)).Value));
+                Chart.Series[0].Size = (int)Globals.Tags.DensityTrendSize.Value;
             }
         }
         
@@ -45,19 +45,19 @@ namespace Peldevio.ApplicationFramework.Generated
         /// </summary>
         private void TrendSizeValueChanged(object sender, Peldevio.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
-            Chart.Series[0].Size = new System.Nullable<int>((int)(((DataItemBase)(Globals.Tags.DensityTrendSize)).Value));
+            Chart.Series[0].Size = (int)Globals.Tags.DensityTrendSize.Value;
         }
         
         private void CementModeButton_Click(object sender, EventArgs e)
         {
             // Toggles the cement valve: 0 becomes 1, and any other value becomes 0.
-            if ((((DataItemBase)(Globals.Tags.RT_CementValveStatus)).Value == ((Peldevio.ApplicationFramework.Interfaces.VariantValue)(0))))
+            if (Globals.Tags.RT_CementValveStatus.Value == 0)
             {
-                ((DataItemBase)(Globals.Tags.RT_CementValveStatus)).Value = ((Peldevio.ApplicationFramework.Interfaces.VariantValue)(1));
+                Globals.Tags.RT_CementValveStatus.Value = 1;
             }
             else
             {
-                ((DataItemBase)(Globals.Tags.RT_CementValveStatus)).Value = ((Peldevio.ApplicationFramework.Interfaces.VariantValue)(0));
+                Globals.Tags.RT_CementValveStatus.Value = 0;
             }
         }
         
@@ -67,13 +67,13 @@ namespace Peldevio.ApplicationFramework.Generated
         /// </summary>
         private void WaterModeButton_MouseUp(object sender, MouseEventArgs e)
         {
-            if ((((DataItemBase)(Globals.Tags.RT_WaterValveStatus)).Value == ((Peldevio.ApplicationFramework.Interfaces.VariantValue)(0))))
+            if (Globals.Tags.RT_WaterValveStatus.Value == 0)
             {
-                ((DataItemBase)(Globals.Tags.RT_WaterValveStatus)).Value = ((Peldevio.ApplicationFramework.Interfaces.VariantValue)(1));
+                Globals.Tags.RT_WaterValveStatus.Value = 1;
             }
             else
             {
-                ((DataItemBase)(Globals.Tags.RT_WaterValveStatus)).Value = ((Peldevio.ApplicationFramework.Interfaces.VariantValue)(0));
+                Globals.Tags.RT_WaterValveStatus.Value = 0;
             }
         }
         
@@ -81,26 +81,26 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             // At 99 the step gives 100. Anything above 99 is forced to exactly 100, which keeps
             // the target at or below 100.
-            if (((int)(((DataItemBase)(Globals.Tags.RT_TargetMixTankLevel)).Value) <= 99))
+            if ((int)Globals.Tags.RT_TargetMixTankLevel.Value <= 99)
             {
-                ((DataItemBase)(Globals.Tags.RT_TargetMixTankLevel)).Value = (((DataItemBase)(Globals.Tags.RT_TargetMixTankLevel)).Value + ((Peldevio.ApplicationFramework.Interfaces.VariantValue)(1)));
+                Globals.Tags.RT_TargetMixTankLevel.Value = Globals.Tags.RT_TargetMixTankLevel.Value + 1;
             }
             else
             {
-                ((DataItemBase)(Globals.Tags.RT_TargetMixTankLevel)).Value = ((Peldevio.ApplicationFramework.Interfaces.VariantValue)(100));
+                Globals.Tags.RT_TargetMixTankLevel.Value = 100;
             }
         }
         
         private void TargetLevelDownButton_Click(object sender, EventArgs e)
         {
             // At 1 the step gives 0. Anything below 1 is forced to 0.
-            if (((int)(((DataItemBase)(Globals.Tags.RT_TargetMixTankLevel)).Value) >= 1))
+            if ((int)Globals.Tags.RT_TargetMixTankLevel.Value >= 1)
             {
-                ((DataItemBase)(Globals.Tags.RT_TargetMixTankLevel)).Value = (((DataItemBase)(Globals.Tags.RT_TargetMixTankLevel)).Value - ((Peldevio.ApplicationFramework.Interfaces.VariantValue)(1)));
+                Globals.Tags.RT_TargetMixTankLevel.Value = Globals.Tags.RT_TargetMixTankLevel.Value - 1;
             }
             else
             {
-                ((DataItemBase)(Globals.Tags.RT_TargetMixTankLevel)).Value = ((Peldevio.ApplicationFramework.Interfaces.VariantValue)(0));
+                Globals.Tags.RT_TargetMixTankLevel.Value = 0;
             }
         }
         
@@ -108,13 +108,13 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             // At 2.9 the step gives 3.0. Anything above 2.9 is forced to 3.0, the top of the
             // range.
-            if (((double)(((DataItemBase)(Globals.Tags.RT_TargetDensity)).Value) <= 2.9))
+            if ((double)Globals.Tags.RT_TargetDensity.Value <= 2.9)
             {
-                ((DataItemBase)(Globals.Tags.RT_TargetDensity)).Value = (((DataItemBase)(Globals.Tags.RT_TargetDensity)).Value + ((Peldevio.ApplicationFramework.Interfaces.VariantValue)(0.1)));
+                Globals.Tags.RT_TargetDensity.Value = Globals.Tags.RT_TargetDensity.Value + 0.1;
             }
             else
             {
-                ((DataItemBase)(Globals.Tags.RT_TargetDensity)).Value = ((Peldevio.ApplicationFramework.Interfaces.VariantValue)(3d));
+                Globals.Tags.RT_TargetDensity.Value = 3d;
             }
         }
         
@@ -122,13 +122,13 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             // At 0.2 the step gives 0.1. Anything below 0.2 is forced to 0.1, so the target never
             // drops below 0.1.
-            if (((double)(((DataItemBase)(Globals.Tags.RT_TargetDensity)).Value) >= 0.2))
+            if ((double)Globals.Tags.RT_TargetDensity.Value >= 0.2)
             {
-                ((DataItemBase)(Globals.Tags.RT_TargetDensity)).Value = (((DataItemBase)(Globals.Tags.RT_TargetDensity)).Value - ((Peldevio.ApplicationFramework.Interfaces.VariantValue)(0.1)));
+                Globals.Tags.RT_TargetDensity.Value = Globals.Tags.RT_TargetDensity.Value - 0.1;
             }
             else
             {
-                ((DataItemBase)(Globals.Tags.RT_TargetDensity)).Value = ((Peldevio.ApplicationFramework.Interfaces.VariantValue)(0.1));
+                Globals.Tags.RT_TargetDensity.Value = 0.1;
             }
         }
     }
