@@ -110,26 +110,26 @@ namespace Peldevio.ApplicationFramework.Generated
 public VariantValue ShowLiquidChemical3Rate(VariantValue value)
 {
     return (
-    ((DataItemBase)Globals.Tags.Global_ConcentrationsSelected).Value == (VariantValue)0 && ((DataItemBase)Globals.Tags.Chem_Chem3Type).Value == (VariantValue)1
+    Globals.Tags.Global_ConcentrationsSelected.Value == 0 && Globals.Tags.Chem_Chem3Type.Value == 1
     );
 }
 public VariantValue ShowLiquidChemical4Rate(VariantValue value)
 {
     return (
-    ((DataItemBase)Globals.Tags.Global_ConcentrationsSelected).Value == (VariantValue)0 && ((DataItemBase)Globals.Tags.Chem_Chem4Type).Value == (VariantValue)1
+    Globals.Tags.Global_ConcentrationsSelected.Value == 0 && Globals.Tags.Chem_Chem4Type.Value == 1
     );
 }
 
 public VariantValue ShowLiquidChemical5Rate(VariantValue value)
 {
     return (
-    ((DataItemBase)Globals.Tags.Global_ConcentrationsSelected).Value == (VariantValue)0 && ((DataItemBase)Globals.Tags.Chem_Chem5Type).Value == (VariantValue)1
+    Globals.Tags.Global_ConcentrationsSelected.Value == 0 && Globals.Tags.Chem_Chem5Type.Value == 1
     );
 }
 public VariantValue ShowLiquidChemical2Rate(VariantValue value)
 {
     return (
-    ((DataItemBase)Globals.Tags.Global_ConcentrationsSelected).Value == (VariantValue)0 && ((DataItemBase)Globals.Tags.Chem_Chem2Type).Value == (VariantValue)1
+    Globals.Tags.Global_ConcentrationsSelected.Value == 0 && Globals.Tags.Chem_Chem2Type.Value == 1
     );
 }
 
@@ -141,7 +141,7 @@ public VariantValue ShowLiquidChemical2Rate(VariantValue value)
 public VariantValue ShowLiquidChemical1Rate(VariantValue value)
 {
     return (
-    !value && ((DataItemBase)Globals.Tags.Chem_Chem1Type).Value == (VariantValue)1
+    !value && Globals.Tags.Chem_Chem1Type.Value == 1
     );
 }
 
@@ -152,7 +152,7 @@ public VariantValue ShowLiquidChemical1Rate(VariantValue value)
 public VariantValue Not_Holding(VariantValue value)
 {
     return (
-    ((DataItemBase)Globals.Tags.RT_ControllerState).Value != 6
+    Globals.Tags.RT_ControllerState.Value != 6
     );
 }
 
@@ -162,7 +162,7 @@ public VariantValue Not_Holding(VariantValue value)
 public VariantValue UsePulsesPerRev(VariantValue value)
 {
     return
-    ((DataItemBase)Globals.Tags.ChemSetup_Type).Value != 1;
+    Globals.Tags.ChemSetup_Type.Value != 1;
 }
 
 
@@ -172,27 +172,27 @@ public VariantValue UsePulsesPerRev(VariantValue value)
 public VariantValue IsChem1Enabled (VariantValue value)
 {
 		return
-		((DataItemBase)Globals.Tags.Chem_Chem1Type).Value >0;
+		Globals.Tags.Chem_Chem1Type.Value >0;
 }
 public VariantValue IsChem3Enabled (VariantValue value)
 {
 		return
-		((DataItemBase)Globals.Tags.Chem_Chem3Type).Value >0;
+		Globals.Tags.Chem_Chem3Type.Value >0;
 }
 public VariantValue IsChem4Enabled (VariantValue value)
 {
 		return
-		((DataItemBase)Globals.Tags.Chem_Chem4Type).Value >0;
+		Globals.Tags.Chem_Chem4Type.Value >0;
 }
 public VariantValue IsChem5Enabled (VariantValue value)
 {
 		return
-		((DataItemBase)Globals.Tags.Chem_Chem5Type).Value >0;
+		Globals.Tags.Chem_Chem5Type.Value >0;
 }
 public VariantValue IsChem2Enabled (VariantValue value)
 {
 		return
-		((DataItemBase)Globals.Tags.Chem_Chem2Type).Value >0;
+		Globals.Tags.Chem_Chem2Type.Value >0;
 }
 /// <summary>
 /// The concentration field is enabled only when the chemical is enabled and concentrations are
@@ -201,27 +201,27 @@ public VariantValue IsChem2Enabled (VariantValue value)
 public VariantValue IsChemConc1Enabled (VariantValue value)
 {
     return
-    ((((DataItemBase)Globals.Tags.Chem_Chem1Type).Value >0) && (((DataItemBase)Globals.Tags.Global_ConcentrationsSelected).Value == (VariantValue)true));
+    ((Globals.Tags.Chem_Chem1Type.Value >0) && (Globals.Tags.Global_ConcentrationsSelected.Value == true));
 }
 public VariantValue IsChemConc2Enabled (VariantValue value)
 {
     return
-    ((((DataItemBase)Globals.Tags.Chem_Chem2Type).Value >0) && (((DataItemBase)Globals.Tags.Global_ConcentrationsSelected).Value == (VariantValue)true));
+    ((Globals.Tags.Chem_Chem2Type.Value >0) && (Globals.Tags.Global_ConcentrationsSelected.Value == true));
 }
 public VariantValue IsChemConc3Enabled (VariantValue value)
 {
     return
-    ((((DataItemBase)Globals.Tags.Chem_Chem3Type).Value >0) && (((DataItemBase)Globals.Tags.Global_ConcentrationsSelected).Value == (VariantValue)true));
+    ((Globals.Tags.Chem_Chem3Type.Value >0) && (Globals.Tags.Global_ConcentrationsSelected.Value == true));
 }
 public VariantValue IsChemConc4Enabled (VariantValue value)
 {
     return
-    ((((DataItemBase)Globals.Tags.Chem_Chem4Type).Value >0) && (((DataItemBase)Globals.Tags.Global_ConcentrationsSelected).Value == (VariantValue)true));
+    ((Globals.Tags.Chem_Chem4Type.Value >0) && (Globals.Tags.Global_ConcentrationsSelected.Value == true));
 }
 public VariantValue IsChemConc5Enabled (VariantValue value)
 {
     return
-    ((((DataItemBase)Globals.Tags.Chem_Chem5Type).Value >0) && (((DataItemBase)Globals.Tags.Global_ConcentrationsSelected).Value == (VariantValue)true));
+    ((Globals.Tags.Chem_Chem5Type.Value >0) && (Globals.Tags.Global_ConcentrationsSelected.Value == true));
 }
 
 /// <summary>
@@ -230,29 +230,29 @@ public VariantValue IsChemConc5Enabled (VariantValue value)
 /// </summary>
 public VariantValue IsChem5RateEnabled (VariantValue value)
 {
-    return((((DataItemBase)Globals.Tags.Chem_Chem5Type).Value >0) && (((DataItemBase)Globals.Tags.Global_ConcentrationsSelected).Value == (VariantValue)false));
+    return((Globals.Tags.Chem_Chem5Type.Value >0) && (Globals.Tags.Global_ConcentrationsSelected.Value == false));
 }
 
 
 public VariantValue IsChem1RateEnabled (VariantValue value)
 {
     return
-    ((((DataItemBase)Globals.Tags.Chem_Chem1Type).Value >0) && (((DataItemBase)Globals.Tags.Global_ConcentrationsSelected).Value == (VariantValue)false));
+    ((Globals.Tags.Chem_Chem1Type.Value >0) && (Globals.Tags.Global_ConcentrationsSelected.Value == false));
 }
 public VariantValue IsChem2RateEnabled (VariantValue value)
 {
     return
-    ((((DataItemBase)Globals.Tags.Chem_Chem2Type).Value >0) && (((DataItemBase)Globals.Tags.Global_ConcentrationsSelected).Value == (VariantValue)false));
+    ((Globals.Tags.Chem_Chem2Type.Value >0) && (Globals.Tags.Global_ConcentrationsSelected.Value == false));
 }
 public VariantValue IsChem3RateEnabled (VariantValue value)
 {
     return
-    ((((DataItemBase)Globals.Tags.Chem_Chem3Type).Value >0) && (((DataItemBase)Globals.Tags.Global_ConcentrationsSelected).Value == (VariantValue)false));
+    ((Globals.Tags.Chem_Chem3Type.Value >0) && (Globals.Tags.Global_ConcentrationsSelected.Value == false));
 }
 public VariantValue IsChem4RateEnabled (VariantValue value)
 {
     return
-    ((((DataItemBase)Globals.Tags.Chem_Chem4Type).Value >0) && (((DataItemBase)Globals.Tags.Global_ConcentrationsSelected).Value == (VariantValue)false));
+    ((Globals.Tags.Chem_Chem4Type.Value >0) && (Globals.Tags.Global_ConcentrationsSelected.Value == false));
 }
 /// <summary>
 /// Returns 0 for the tab whose screen number matches the current screen and 1 for all others; valve
@@ -260,7 +260,7 @@ public VariantValue IsChem4RateEnabled (VariantValue value)
 /// </summary>
 public VariantValue ValveTabSelected(VariantValue value)
 {
-    return (((DataItemBase)Globals.Tags.Global_CurrentScreen).Value != 3)? 1: 0; 
+    return (Globals.Tags.Global_CurrentScreen.Value != 3)? 1: 0; 
 }
 
 /// <summary>
@@ -268,17 +268,17 @@ public VariantValue ValveTabSelected(VariantValue value)
 /// </summary>
 public VariantValue HomeTabSelected(VariantValue value)
 {
-    return (((DataItemBase)Globals.Tags.Global_CurrentScreen).Value != 1)? 1: 0; 
+    return (Globals.Tags.Global_CurrentScreen.Value != 1)? 1: 0; 
 }
 
 public VariantValue JobTabSelected(VariantValue value)
 {
-    return (((DataItemBase)Globals.Tags.Global_CurrentScreen).Value != 2)? 1: 0; 
+    return (Globals.Tags.Global_CurrentScreen.Value != 2)? 1: 0; 
 }
 
 public VariantValue DiagTabSelected(VariantValue value)
 {
-    return (((DataItemBase)Globals.Tags.Global_CurrentScreen).Value != 4)? 1: 0; 
+    return (Globals.Tags.Global_CurrentScreen.Value != 4)? 1: 0; 
 }
 
 /// <summary>
@@ -286,11 +286,11 @@ public VariantValue DiagTabSelected(VariantValue value)
 /// </summary>
 public VariantValue ChemicalTabSelected(VariantValue value)
 {
-    return (((DataItemBase)Globals.Tags.Global_CurrentScreen).Value != 7)? 1: 0; 
+    return (Globals.Tags.Global_CurrentScreen.Value != 7)? 1: 0; 
 }
 public VariantValue HammerTabSelected(VariantValue value)
 {
-    return (((DataItemBase)Globals.Tags.Global_CurrentScreen).Value != 6)? 1: 0; 
+    return (Globals.Tags.Global_CurrentScreen.Value != 6)? 1: 0; 
 }
 
 
@@ -301,13 +301,13 @@ public VariantValue HammerTabSelected(VariantValue value)
 /// </summary>
 public VariantValue DensityPercent(VariantValue value)
 {
-    return ((int)((DataItemBase)Globals.Tags.Global_MeasuredDensityError).Value < 10 && (int)((DataItemBase)Globals.Tags.Global_MeasuredDensityError).Value > -10 )? 0: 1; 
+    return ((int)Globals.Tags.Global_MeasuredDensityError.Value < 10 && (int)Globals.Tags.Global_MeasuredDensityError.Value > -10 )? 0: 1; 
 }
 
 public VariantValue DryChemicalSelected(VariantValue value)
 {
     // Channels 3, 4 and 5 give 1; every other channel, including 0, gives 0.
-    return (((DataItemBase)Globals.Tags.ChemSetup_Channel).Value != 3)&&(((DataItemBase)Globals.Tags.ChemSetup_Channel).Value != 4)&&(((DataItemBase)Globals.Tags.ChemSetup_Channel).Value != 5)? 0: 1; 
+    return (Globals.Tags.ChemSetup_Channel.Value != 3)&&(Globals.Tags.ChemSetup_Channel.Value != 4)&&(Globals.Tags.ChemSetup_Channel.Value != 5)? 0: 1; 
 }
 
 
