@@ -141,48 +141,48 @@ namespace Peldevio.ApplicationFramework.Generated
 
 			// The index is read again for each comparison, so a language change between the two
 			// checks is picked up by the second check.
-			if (((DataItemBase)Globals.Tags.Lang_CurrentIndex).Value == ENGLISH)
+			if (Globals.Tags.Lang_CurrentIndex.Value == ENGLISH)
 			{
 
-				((DataItemBase)Globals.Tags.ClassicChemicalAutoAITitle).Value = 28;
-				((DataItemBase)Globals.Tags.ClassicDensityAutoAiFontSize).Value = 20;
-				((DataItemBase)Globals.Tags.JobSetupButtonFontSize).Value = 20;
-				((DataItemBase)Globals.Tags.AlarmsTitleFontSize).Value = 28;
-				((DataItemBase)Globals.Tags.AlarmsButtonFontSize).Value = 20;
-				((DataItemBase)Globals.Tags.BackgroundBtnFontSize).Value = 18;
-				((DataItemBase)Globals.Tags.JobSetupTitleFontSize).Value = 22;
-				((DataItemBase)Globals.Tags.JobSetupHeaderFontSize).Value = 22;
-				((DataItemBase)Globals.Tags.JobSetupTextFontSize).Value = 18;
-				((DataItemBase)Globals.Tags.DiagnosticsFontSize).Value = 20;
-				((DataItemBase)Globals.Tags.AuditTrailFontSize).Value = 18;
-				((DataItemBase)Globals.Tags.ChemicalSetupFontSize).Value = 22;
-				((DataItemBase)Globals.Tags.ClassicDensityPidFontSize).Value = 24;
-				((DataItemBase)Globals.Tags.ClassicDensityIoFontSize).Value = 24;
-				((DataItemBase)Globals.Tags.ClassicDensityIoTitleFontSize).Value = 28;
-				((DataItemBase)Globals.Tags.ClassicDensityFiFontSize).Value = 24;
-				((DataItemBase)Globals.Tags.DiagnosticFontSize).Value = 12;
-				((DataItemBase)Globals.Tags.ClassicChemicalSetupFontSize).Value = 24;
+				Globals.Tags.ClassicChemicalAutoAITitle.Value = 28;
+				Globals.Tags.ClassicDensityAutoAiFontSize.Value = 20;
+				Globals.Tags.JobSetupButtonFontSize.Value = 20;
+				Globals.Tags.AlarmsTitleFontSize.Value = 28;
+				Globals.Tags.AlarmsButtonFontSize.Value = 20;
+				Globals.Tags.BackgroundBtnFontSize.Value = 18;
+				Globals.Tags.JobSetupTitleFontSize.Value = 22;
+				Globals.Tags.JobSetupHeaderFontSize.Value = 22;
+				Globals.Tags.JobSetupTextFontSize.Value = 18;
+				Globals.Tags.DiagnosticsFontSize.Value = 20;
+				Globals.Tags.AuditTrailFontSize.Value = 18;
+				Globals.Tags.ChemicalSetupFontSize.Value = 22;
+				Globals.Tags.ClassicDensityPidFontSize.Value = 24;
+				Globals.Tags.ClassicDensityIoFontSize.Value = 24;
+				Globals.Tags.ClassicDensityIoTitleFontSize.Value = 28;
+				Globals.Tags.ClassicDensityFiFontSize.Value = 24;
+				Globals.Tags.DiagnosticFontSize.Value = 12;
+				Globals.Tags.ClassicChemicalSetupFontSize.Value = 24;
 			}
-			else if (((DataItemBase)Globals.Tags.Lang_CurrentIndex).Value == RUSSIAN)
+			else if (Globals.Tags.Lang_CurrentIndex.Value == RUSSIAN)
 			{
-				((DataItemBase)Globals.Tags.ClassicChemicalAutoAITitle).Value = 22;
-				((DataItemBase)Globals.Tags.ClassicDensityAutoAiFontSize).Value = 16;
-				((DataItemBase)Globals.Tags.JobSetupButtonFontSize).Value = 16;
-				((DataItemBase)Globals.Tags.AlarmsTitleFontSize).Value = 24;
-				((DataItemBase)Globals.Tags.AlarmsButtonFontSize).Value = 16;
-				((DataItemBase)Globals.Tags.BackgroundBtnFontSize).Value = 16;
-				((DataItemBase)Globals.Tags.JobSetupTitleFontSize).Value = 20;
-				((DataItemBase)Globals.Tags.JobSetupHeaderFontSize).Value = 20;
-				((DataItemBase)Globals.Tags.JobSetupTextFontSize).Value = 18;
-				((DataItemBase)Globals.Tags.DiagnosticsFontSize).Value = 18;
-				((DataItemBase)Globals.Tags.AuditTrailFontSize).Value = 16;
-				((DataItemBase)Globals.Tags.ChemicalSetupFontSize).Value = 16;
-				((DataItemBase)Globals.Tags.ClassicDensityPidFontSize).Value = 16;
-				((DataItemBase)Globals.Tags.ClassicDensityIoFontSize).Value = 18;
-				((DataItemBase)Globals.Tags.ClassicDensityIoTitleFontSize).Value = 28;
-				((DataItemBase)Globals.Tags.ClassicDensityFiFontSize).Value = 18;
-				((DataItemBase)Globals.Tags.DiagnosticFontSize).Value = 13;
-				((DataItemBase)Globals.Tags.ClassicChemicalSetupFontSize).Value = 18;
+				Globals.Tags.ClassicChemicalAutoAITitle.Value = 22;
+				Globals.Tags.ClassicDensityAutoAiFontSize.Value = 16;
+				Globals.Tags.JobSetupButtonFontSize.Value = 16;
+				Globals.Tags.AlarmsTitleFontSize.Value = 24;
+				Globals.Tags.AlarmsButtonFontSize.Value = 16;
+				Globals.Tags.BackgroundBtnFontSize.Value = 16;
+				Globals.Tags.JobSetupTitleFontSize.Value = 20;
+				Globals.Tags.JobSetupHeaderFontSize.Value = 20;
+				Globals.Tags.JobSetupTextFontSize.Value = 18;
+				Globals.Tags.DiagnosticsFontSize.Value = 18;
+				Globals.Tags.AuditTrailFontSize.Value = 16;
+				Globals.Tags.ChemicalSetupFontSize.Value = 16;
+				Globals.Tags.ClassicDensityPidFontSize.Value = 16;
+				Globals.Tags.ClassicDensityIoFontSize.Value = 18;
+				Globals.Tags.ClassicDensityIoTitleFontSize.Value = 28;
+				Globals.Tags.ClassicDensityFiFontSize.Value = 18;
+				Globals.Tags.DiagnosticFontSize.Value = 13;
+				Globals.Tags.ClassicChemicalSetupFontSize.Value = 18;
 			}
 
 		}
