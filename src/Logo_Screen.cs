@@ -484,7 +484,7 @@ namespace Peldevio.ApplicationFramework.Generated
             // slow; it is re-enabled at the end, so an exception before that line leaves the loop
             // stopped for good.
             timer.Enabled = false;
-            float bb;
+            float deviationPercent;
    
             // A zero target would divide by zero, so the error is forced to 0 instead; with no
             // target set the display shows no deviation.
@@ -493,10 +493,10 @@ namespace Peldevio.ApplicationFramework.Generated
                 // Relative deviation in percent, sign dropped. Example: measured 12.6, target 12.0
                 // gives (0.6 / 12.0) * 100 = 5; measured 15.0 gives 25, which the cap below cuts
                 // to 10.
-                bb = ((Globals.Tags.RT_MeasuredDensity.Value - Globals.Tags.RT_TargetDensity.Value) / Globals.Tags.RT_TargetDensity.Value ) * 100;
-                bb=(float)Math.Abs(bb);                                
+                deviationPercent = ((Globals.Tags.RT_MeasuredDensity.Value - Globals.Tags.RT_TargetDensity.Value) / Globals.Tags.RT_TargetDensity.Value ) * 100;
+                deviationPercent=Math.Abs(deviationPercent);                                
                 
-                Globals.Tags.Global_MeasuredDensityError.Value= bb;
+                Globals.Tags.Global_MeasuredDensityError.Value= deviationPercent;
                 // The uncapped value is written to the tag first and then overwritten, so a reader
                 // between the two writes can briefly see more than 10.
                 if(Globals.Tags.Global_MeasuredDensityError.Value > 10){
@@ -510,10 +510,10 @@ namespace Peldevio.ApplicationFramework.Generated
            
             if(Globals.Tags.RT_TargetWaterValvePosition.Value != 0)
             {
-                bb = ((Globals.Tags.RT_WaterValvePosition.Value - Globals.Tags.RT_TargetWaterValvePosition.Value) / Globals.Tags.RT_TargetWaterValvePosition.Value ) * 100;
-                bb=(float)Math.Abs(bb);                                
+                deviationPercent = ((Globals.Tags.RT_WaterValvePosition.Value - Globals.Tags.RT_TargetWaterValvePosition.Value) / Globals.Tags.RT_TargetWaterValvePosition.Value ) * 100;
+                deviationPercent=Math.Abs(deviationPercent);                                
                 
-                Globals.Tags.Global_WaterValveError.Value= bb;
+                Globals.Tags.Global_WaterValveError.Value= deviationPercent;
                 if(Globals.Tags.Global_WaterValveError.Value > 10){
                     Globals.Tags.Global_WaterValveError.Value = 10;
                 }
@@ -525,10 +525,10 @@ namespace Peldevio.ApplicationFramework.Generated
             
             if(Globals.Tags.RT_TargetCementValvePosition.Value != 0)
             {
-                bb = ((Globals.Tags.RT_CementValvePosition.Value - Globals.Tags.RT_TargetCementValvePosition.Value) / Globals.Tags.RT_TargetCementValvePosition.Value ) * 100;
-                bb=(float)Math.Abs(bb);                                
+                deviationPercent = ((Globals.Tags.RT_CementValvePosition.Value - Globals.Tags.RT_TargetCementValvePosition.Value) / Globals.Tags.RT_TargetCementValvePosition.Value ) * 100;
+                deviationPercent=Math.Abs(deviationPercent);                                
                 
-                Globals.Tags.Global_CementValveError.Value= bb;
+                Globals.Tags.Global_CementValveError.Value= deviationPercent;
                 if(Globals.Tags.Global_CementValveError.Value > 10){
                     Globals.Tags.Global_CementValveError.Value = 10;
                 }
@@ -540,10 +540,10 @@ namespace Peldevio.ApplicationFramework.Generated
             
             if(Globals.Tags.RT_TargetMixTankLevel.Value != 0)
             {
-                bb = ((Globals.Tags.RT_MixTankLevel.Value - Globals.Tags.RT_TargetMixTankLevel.Value) / Globals.Tags.RT_TargetMixTankLevel.Value ) * 100;
-                bb=(float)Math.Abs(bb);                                
+                deviationPercent = ((Globals.Tags.RT_MixTankLevel.Value - Globals.Tags.RT_TargetMixTankLevel.Value) / Globals.Tags.RT_TargetMixTankLevel.Value ) * 100;
+                deviationPercent=Math.Abs(deviationPercent);                                
                 
-                Globals.Tags.Global_MixTankError.Value= bb;
+                Globals.Tags.Global_MixTankError.Value= deviationPercent;
                 if(Globals.Tags.Global_MixTankError.Value > 10){
                     Globals.Tags.Global_MixTankError.Value = 10;
                 }
@@ -555,10 +555,10 @@ namespace Peldevio.ApplicationFramework.Generated
             
             if(Globals.Tags.RT_Chem1TargetPPT.Value != 0 )
             {
-                bb = ((Globals.Tags.RT_Chem1PPT.Value - Globals.Tags.RT_Chem1TargetPPT.Value) / Globals.Tags.RT_Chem1TargetPPT.Value ) * 100;
-                bb=(float)Math.Abs(bb);                                
+                deviationPercent = ((Globals.Tags.RT_Chem1PPT.Value - Globals.Tags.RT_Chem1TargetPPT.Value) / Globals.Tags.RT_Chem1TargetPPT.Value ) * 100;
+                deviationPercent=Math.Abs(deviationPercent);                                
                 
-                Globals.Tags.Global_Chemical1Error.Value= bb;
+                Globals.Tags.Global_Chemical1Error.Value= deviationPercent;
                 if(Globals.Tags.Global_Chemical1Error.Value > 10){
                     Globals.Tags.Global_Chemical1Error.Value = 10;
                 }
@@ -570,10 +570,10 @@ namespace Peldevio.ApplicationFramework.Generated
             
             if(Globals.Tags.RT_Chem2TargetPPT.Value != 0 )
             {
-                bb = ((Globals.Tags.RT_Chem2PPT.Value - Globals.Tags.RT_Chem2TargetPPT.Value) / Globals.Tags.RT_Chem2TargetPPT.Value ) * 100;
-                bb=(float)Math.Abs(bb);                                
+                deviationPercent = ((Globals.Tags.RT_Chem2PPT.Value - Globals.Tags.RT_Chem2TargetPPT.Value) / Globals.Tags.RT_Chem2TargetPPT.Value ) * 100;
+                deviationPercent=Math.Abs(deviationPercent);                                
                 
-                Globals.Tags.Global_Chemical2Error.Value= bb;
+                Globals.Tags.Global_Chemical2Error.Value= deviationPercent;
                 if(Globals.Tags.Global_Chemical2Error.Value > 10){
                     Globals.Tags.Global_Chemical2Error.Value = 10;
                 }
@@ -585,10 +585,10 @@ namespace Peldevio.ApplicationFramework.Generated
             
             if(Globals.Tags.RT_Chem3TargetPPT.Value != 0 )
             {
-                bb = ((Globals.Tags.RT_Chem3PPT.Value - Globals.Tags.RT_Chem3TargetPPT.Value) / Globals.Tags.RT_Chem3TargetPPT.Value ) * 100;
-                bb=(float)Math.Abs(bb);                                
+                deviationPercent = ((Globals.Tags.RT_Chem3PPT.Value - Globals.Tags.RT_Chem3TargetPPT.Value) / Globals.Tags.RT_Chem3TargetPPT.Value ) * 100;
+                deviationPercent=Math.Abs(deviationPercent);                                
                 
-                Globals.Tags.Global_Chemical3Error.Value= bb;
+                Globals.Tags.Global_Chemical3Error.Value= deviationPercent;
                 if(Globals.Tags.Global_Chemical3Error.Value > 10){
                     Globals.Tags.Global_Chemical3Error.Value = 10;
                 }
@@ -601,10 +601,10 @@ namespace Peldevio.ApplicationFramework.Generated
             
             if(Globals.Tags.RT_Chem4TargetPPT.Value != 0 )
             {
-                bb = ((Globals.Tags.RT_Chem4PPT.Value - Globals.Tags.RT_Chem4TargetPPT.Value) / Globals.Tags.RT_Chem4TargetPPT.Value ) * 100;
-                bb=(float)Math.Abs(bb);                                
+                deviationPercent = ((Globals.Tags.RT_Chem4PPT.Value - Globals.Tags.RT_Chem4TargetPPT.Value) / Globals.Tags.RT_Chem4TargetPPT.Value ) * 100;
+                deviationPercent=Math.Abs(deviationPercent);                                
                 
-                Globals.Tags.Global_Chemical4Error.Value= bb;
+                Globals.Tags.Global_Chemical4Error.Value= deviationPercent;
                 if(Globals.Tags.Global_Chemical4Error.Value > 10){
                     Globals.Tags.Global_Chemical4Error.Value = 10;
                 }
@@ -616,10 +616,10 @@ namespace Peldevio.ApplicationFramework.Generated
             
             if(Globals.Tags.RT_Chem5TargetPPT.Value != 0 )
             {
-                bb = ((Globals.Tags.RT_Chem5PPT.Value - Globals.Tags.RT_Chem5TargetPPT.Value) / Globals.Tags.RT_Chem5TargetPPT.Value ) * 100;
-                bb=(float)Math.Abs(bb);                                
+                deviationPercent = ((Globals.Tags.RT_Chem5PPT.Value - Globals.Tags.RT_Chem5TargetPPT.Value) / Globals.Tags.RT_Chem5TargetPPT.Value ) * 100;
+                deviationPercent=Math.Abs(deviationPercent);                                
                 
-                Globals.Tags.Global_Chemical5Error.Value= bb;
+                Globals.Tags.Global_Chemical5Error.Value= deviationPercent;
                 if(Globals.Tags.Global_Chemical5Error.Value > 10){
                     Globals.Tags.Global_Chemical5Error.Value = 10;
                 }
