@@ -100,12 +100,12 @@ namespace Peldevio.ApplicationFramework.Generated
         /// </summary>
         private void PumpDischargeRate_ValueChange(object sender, ValueChangedEventArgs e)
         {
-            float triplexDischargeRatePerhour;
+            float triplexDischargeRate;
 
             // The combined rate is recomputed from both pump tags on every change, so it follows
             // whichever pump changed; for example, 3.5 and 4.0 give 7.5.
-            triplexDischargeRatePerhour = Globals.Tags.PumpADischargeRate.Value + Globals.Tags.PumpBDischargeRate.Value;
-            Globals.Tags.TriplexDischargeRate.SetAnalog(triplexDischargeRatePerhour);
+            triplexDischargeRate = Globals.Tags.PumpADischargeRate.Value + Globals.Tags.PumpBDischargeRate.Value;
+            Globals.Tags.TriplexDischargeRate.SetAnalog(triplexDischargeRate);
 
 
 
