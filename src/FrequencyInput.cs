@@ -665,27 +665,27 @@ namespace Peldevio.ApplicationFramework.Generated
 		{
 			// Both tags are read as float before dividing, so the K-factor written back carries
 			// single-precision rounding.
-			float num = (float)Globals.Tags.Fin_CurrentValue.Value;
+			float currentValue = Globals.Tags.Fin_CurrentValue.Value;
 			// Frequency comes from the hidden numeric's tag. That control is never shown, so this
 			// tag is the only path by which the screen gets the live frequency.
-			float num2 = (float)Globals.Tags.Fin_CurrentHz_Hidden.Value;
+			float frequency = Globals.Tags.Fin_CurrentHz_Hidden.Value;
 			// A zero current value would divide by zero, so the tap then does nothing and the
 			// K-factor tag keeps its old value.
-			if ((double)num != 0.0)
+			if (currentValue != 0)
 			{
 				// K-factor is pulses per unit of value, scaled by 60 because frequency is per
 				// second. For example, 50 Hz at a current value of 100 gives 50 * 60 / 100 = 30.
-				float num3 = num2 * 60f / num;
+				float kFactor = frequency * 60f / currentValue;
 				// Writes straight to the tag, not to the numeric control. The K-factor box then
 				// refreshes through its binding.
-				Globals.Tags.Fin_Kfactor.SetAnalog(num3);
+				Globals.Tags.Fin_Kfactor.SetAnalog(kFactor);
 			}
 		}
 		private void btnNext_Click(object sender, System.EventArgs e)
 		{
 			// Channels run 1 to 8, matching the Min/Max of the channel numeric. Stepping past 8
 			// wraps to 1.
-			if ((bool)(Globals.Tags.Fin_Channel.Value < 8))
+			if (Globals.Tags.Fin_Channel.Value < 8)
 			{
 				Globals.Tags.Fin_Channel.Value++;
 				return;
@@ -697,7 +697,7 @@ namespace Peldevio.ApplicationFramework.Generated
 		{
 			// Stepping below 1 wraps to 8. Any value of 1 or less, including 0, jumps to channel
 			// 8.
-			if ((bool)(Globals.Tags.Fin_Channel.Value > 1))
+			if (Globals.Tags.Fin_Channel.Value > 1)
 			{
 				Globals.Tags.Fin_Channel.Value--;
 				return;
