@@ -102,7 +102,7 @@ namespace Peldevio.ApplicationFramework.Generated
                 // Whatever the far end has sent is drained and dropped, so received bytes never
                 // build up in the input buffer. A read failure ends this tick silently and the
                 // next tick still runs.
-                string str = sPort.ReadExisting();
+                sPort.ReadExisting();
             }
             catch (Exception)
             {
